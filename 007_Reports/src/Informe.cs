@@ -1,4 +1,3 @@
-using Prg;
 using System;
 using System.Collections.Generic;
 using System.Drawing.Drawing2D;

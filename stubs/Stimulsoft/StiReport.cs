@@ -53,6 +53,13 @@ namespace Stimulsoft.Report
         public StiDictionary Dictionary { get; } = new StiDictionary();
         public StiPagesCollection Pages { get; } = new StiPagesCollection();
         public List<StiRenderedPage> RenderedPages { get; } = new List<StiRenderedPage>();
+        /// <summary>The dictionary's data sources.</summary>
+        public StiDataSourcesCollection DataSources
+        {
+            get { return this.Dictionary.DataSources; }
+        }
+        /// <summary>The totals services the report lists; the stand-in does not read it.</summary>
+        public object[] AggregateFunctions { get; set; }
 
         public event EventHandler BeginRender;
         public event EventHandler EndRender;
@@ -189,7 +196,7 @@ namespace Stimulsoft.Report
         }
 
         /// <summary>Page headers first and page footers last; a data band takes the group and header
-        /// bands before it and the group footer and footer bands right after it.</summary>
+        /// bands before it and the group footer, footer and report summary bands right after it.</summary>
         private void RenderPage(StiPage page)
         {
             var bands = page.Components.OfType<StiBand>().ToList();
@@ -212,7 +219,7 @@ namespace Stimulsoft.Report
                     continue;
                 }
                 var after = new List<StiBand>();
-                while (index + 1 < bands.Count && (bands[index + 1] is StiGroupFooterBand || bands[index + 1] is StiFooterBand))
+                while (index + 1 < bands.Count && (bands[index + 1] is StiGroupFooterBand || bands[index + 1] is StiFooterBand || bands[index + 1] is StiReportSummaryBand))
                     after.Add(bands[++index]);
                 RenderDataBand((StiDataBand)band, before, after);
                 before.Clear();
@@ -281,6 +288,8 @@ namespace Stimulsoft.Report
                 foreach (var band in after.OfType<StiFooterBand>())
                     PrintBand(band);
             }
+            foreach (var band in after.OfType<StiReportSummaryBand>())
+                PrintBand(band);
             dataBand.InvokeEndRender();
         }
 
