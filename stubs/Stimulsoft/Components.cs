@@ -157,7 +157,7 @@ namespace Stimulsoft.Report.Components
     public class StiContainer : StiComponent, IStiBrush, IStiBorder
     {
         public StiBrush Brush { get; set; }
-        public StiBorder Border { get; set; }
+        public StiBorder Border { get; set; } = new StiBorder(StiBorderSides.None, Color.Black, 1, StiPenStyle.Solid, false, 4, new StiSolidBrush(Color.Black));
         public StiComponentsCollection Components { get; } = new StiComponentsCollection();
     }
 
@@ -251,6 +251,8 @@ namespace Stimulsoft.Report.Components
         public string TextValue { get; set; } = "";
 
         internal readonly List<StiRenderedText> Waiting = new List<StiRenderedText>();
+        /// <summary>Set by SetText when no copy waits yet: the next copy printed takes this value.</summary>
+        internal StiGetValue Pending;
 
         public event StiGetValueEventHandler GetValue;
 
@@ -261,9 +263,11 @@ namespace Stimulsoft.Report.Components
             return e;
         }
 
-        /// <summary>Fills every printed copy of this text that waits for its value.</summary>
+        /// <summary>Fills every printed copy of this text that waits for its value; with none waiting,
+        /// the next copy that prints.</summary>
         public void SetText(StiGetValue getValue)
         {
+            this.Pending = this.Waiting.Count == 0 ? getValue : null;
             foreach (var copy in this.Waiting)
                 copy.Text = this.Report == null ? getValue(this) : this.Report.FillCopy(copy, getValue);
             this.Waiting.Clear();

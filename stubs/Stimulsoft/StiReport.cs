@@ -235,6 +235,19 @@ namespace Stimulsoft.Report
             var groups = before.OfType<StiGroupHeaderBand>().ToList();
             var footers = after.OfType<StiGroupFooterBand>().ToList();
             var source = this.Dictionary.DataSources[dataBand.DataSourceName ?? ""];
+            if (source == null && string.IsNullOrEmpty(dataBand.DataSourceName))
+            {
+                // No data source: the band prints once.
+                foreach (var band in before)
+                    PrintBand(band);
+                dataBand.InvokeBeginRender();
+                dataBand.InvokeRendering();
+                PrintBand(dataBand);
+                foreach (var band in after)
+                    PrintBand(band);
+                dataBand.InvokeEndRender();
+                return;
+            }
             int rows = source == null ? 0 : source.Rows.Length;
             var ranges = new Stack<Tuple<int, int>>();
             Action<int> endGroups = level =>
@@ -350,7 +363,12 @@ namespace Stimulsoft.Report
                             ToolTip = text.InvokeGetToolTip(),
                             ExcelValue = (text as StiText)?.InvokeGetExcelValue()
                         };
-                        if (e.StoreToPrinted)
+                        if (e.StoreToPrinted && text.Pending != null)
+                        {
+                            copy.Text = FillCopy(copy, text.Pending);
+                            text.Pending = null;
+                        }
+                        else if (e.StoreToPrinted)
                             text.Waiting.Add(copy);
                         printed.Texts.Add(copy);
                     }

@@ -37,9 +37,15 @@ namespace Stimulsoft.Report.Components.TextFormats
         {
             if (value == null || value is DBNull)
                 return this.nullDisplay;
-            if (value is string s && !decimal.TryParse(s, NumberStyles.Any, CultureInfo.InvariantCulture, out _))
-                return s;
-            var number = Convert.ToDecimal(value, CultureInfo.InvariantCulture);
+            // A string was formatted by the report in the current culture.
+            decimal number;
+            if (value is string s)
+            {
+                if (!decimal.TryParse(s, NumberStyles.Any, CultureInfo.CurrentCulture, out number))
+                    return s;
+            }
+            else
+                number = Convert.ToDecimal(value, CultureInfo.InvariantCulture);
             var info = new NumberFormatInfo
             {
                 NumberDecimalSeparator = this.decimalSeparator,
