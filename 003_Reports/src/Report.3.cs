@@ -236,7 +236,7 @@ namespace Reports
         /// then prints an empty cell.
         /// </summary>
         public void Datasp_conAnalisisCtaCte_TipoComprobante__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
-        {			e.Value = this.ToString(sender, this.Switch(this.sp_conAnalisisCtaCte.Tipo == 1, "I", this.sp_conAnalisisCtaCte.Tipo == 2, "E", this.sp_conAnalisisCtaCte.Tipo == 3, "T"), true);
+        {			e.Value = this.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(this.sp_conAnalisisCtaCte.Tipo == 1, "I", this.sp_conAnalisisCtaCte.Tipo == 2, "E", this.sp_conAnalisisCtaCte.Tipo == 3, "T"), true);
         }
 
         public void Datasp_conAnalisisCtaCte_glosa_linea__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -471,6 +471,11 @@ namespace Reports
         /// sums never carry over between groups. Text117 is cleared twice because it shows two
         /// sums.
         /// </summary>
+/// <summary>
+/// Runs as the group header starts. It decides, from the current account balance, whether the
+/// paired footer is limited to opening-account lines. No else branch exists, so a negative balance
+/// leaves the footer condition unchanged.
+/// </summary>
         public void GroupHeaderBand20__BeginRender(object sender, EventArgs e)
         {
 			this.Text118_Sum.Init();
@@ -481,12 +486,26 @@ namespace Reports
 			this.Text117.TextValue = "";
 			this.Text119_Sum.Init();
 			this.Text119.TextValue = "";
+	// The balance tested here is the total of debe minus the total of saldo_docto, both taken over
+	// the "ctacte" group. When that difference is zero or positive, this group footer is given a
+	// condition that matches only "APERTURA CUENTA" lines. For example, debe 1500 and saldo_docto
+	// 1200 give 300, so the condition is set. debe 800 and saldo_docto 1000 give -200, so the
+	// footer keeps whatever condition it already had. The matching EndRender handler later
+	// replaces this condition.
+	if ( ( ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("debe")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() - ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("saldo_docto")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() ) >= 0 )
+	{
+		GroupFooterBand20.Condition = "{sp_conAnalisisCtaCte.glosa_linea} = \"APERTURA CUENTA\"";
+	}
         }
 
         /// <summary>
         /// The same reset is applied to this group's totals. Text180 combines two sums, so both
         /// must be initialised.
         /// </summary>
+/// <summary>
+/// Same balance test as GroupHeaderBand20, applied to GroupFooterBand18. The field path here is
+/// prefixed with the report name, while GroupHeaderBand20 uses the bare data source path.
+/// </summary>
         public void GroupHeaderBand18__BeginRender(object sender, EventArgs e)
         {
 			this.Text170_Sum.Init();
@@ -497,8 +516,15 @@ namespace Reports
 			this.Text180.TextValue = "";
 			this.Text180_Sum2.Init();
 			this.Text180.TextValue = "";
+	if ( ( ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("debe")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() - ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("saldo_docto")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() ) >= 0 )
+	{
+		GroupFooterBand18.Condition = "{conAnalisisCtaCteTotDocDec.sp_conAnalisisCtaCte.glosa_linea} = \"APERTURA CUENTA\"";
+	}
         }
 
+/// <summary>
+/// Same balance test, applied to GroupFooterBand17 in the vertical summarised account layout.
+/// </summary>
         public void GroupHeaderBand17__BeginRender(object sender, EventArgs e)
         {
 			this.Text125_Sum.Init();
@@ -509,11 +535,18 @@ namespace Reports
 			this.Text127.TextValue = "";
 			this.Text127_Sum2.Init();
 			this.Text127.TextValue = "";
+	if ( ( ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("debe")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() - ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("saldo_docto")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() ) >= 0 )
+	{
+		GroupFooterBand17.Condition = "{conAnalisisCtaCteTotDocDec.sp_conAnalisisCtaCte.glosa_linea} = \"APERTURA CUENTA\"";
+	}
         }
 
         /// <summary>
         /// Totals are reset every time this data band begins rendering, not only once per group.
         /// </summary>
+/// <summary>
+/// Sets the row filter for the detail band in the vertical summarised account layout.
+/// </summary>
         public void DataBand5__BeginRender(object sender, EventArgs e)
         {
 			this.Text140_Sum.Init();
@@ -524,8 +557,20 @@ namespace Reports
 			this.Text150.TextValue = "";
 			this.Text150_Sum2.Init();
 			this.Text150.TextValue = "";
+	// A zero or positive balance hides "APERTURA CUENTA" rows. A negative balance clears the
+	// condition, so every row prints, opening entries included.
+	if ( ( ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("debe")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() - ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("saldo_docto")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() ) >= 0 )
+	{
+		DataBand5.Condition = "{conAnalisisCtaCteTotDocDec.sp_conAnalisisCtaCte.glosa_linea} != \"APERTURA CUENTA\"";
+	}
+	else
+		DataBand5.Condition = "";
         }
 
+/// <summary>
+/// Same balance test, applied to the footer of the GroupHeaderBand10 group in the vertical tax ID
+/// layout.
+/// </summary>
         public void GroupHeaderBand10__BeginRender(object sender, EventArgs e)
         {
 			this.Text160_Sum.Init();
@@ -536,6 +581,10 @@ namespace Reports
 			this.Text176.TextValue = "";
 			this.Text176_Sum2.Init();
 			this.Text176.TextValue = "";
+	if ( ( ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("debe")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() - ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("saldo_docto")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() ) >= 0 )
+	{
+		GroupFooterBand10.Condition = "{conAnalisisCtaCteTotDocDec.sp_conAnalisisCtaCte.glosa_linea} = \"APERTURA CUENTA\"";
+	}
         }
         #endregion
     }

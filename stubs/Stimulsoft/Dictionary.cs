@@ -59,7 +59,8 @@ namespace Stimulsoft.Report.Dictionary
         /// <summary>The rows taken at render time and the current one.</summary>
         internal DataRow[] Rows = new DataRow[0];
         internal int Position;
-        /// <summary>Rows of the innermost group being rendered, for the column totals; null: all rows.</summary>
+        /// <summary>Rows of the group whose event runs (else the innermost open group), for the column
+        /// totals; null: all rows.</summary>
         internal Tuple<int, int> GroupRange;
 
         public event EventHandler Connecting;
@@ -125,7 +126,8 @@ namespace Stimulsoft.Report.Dictionary
             this.Type = type;
         }
 
-        /// <summary>Sum of the column over the rows of the group being rendered (all rows outside a group).</summary>
+        /// <summary>Sum of the column over the rows of the group whose event runs, else of the innermost
+        /// open group (all rows outside a group).</summary>
         public StiColumnTotal GetTotal(string interactionGroupName = null)
         {
             decimal total = 0;

@@ -249,7 +249,7 @@ namespace Stimulsoft.Report
                 return;
             }
             int rows = source == null ? 0 : source.Rows.Length;
-            var ranges = new Stack<Tuple<int, int>>();
+            var ranges = new List<Tuple<int, int>>();
             Action<int> endGroups = level =>
             {
                 for (int inner = groups.Count - 1; inner >= level; inner--)
@@ -258,8 +258,8 @@ namespace Stimulsoft.Report
                     if (footer < footers.Count)
                         PrintBand(footers[footer]);
                     groups[inner].InvokeEndRender();
-                    ranges.Pop();
-                    source.GroupRange = ranges.Count == 0 ? null : ranges.Peek();
+                    ranges.RemoveAt(inner);
+                    source.GroupRange = ranges.LastOrDefault();
                 }
             };
 
@@ -284,13 +284,17 @@ namespace Stimulsoft.Report
                 keys = newKeys;
                 for (int level = changed; level < groups.Count; level++)
                 {
-                    ranges.Push(Tuple.Create(row, LastRowOfGroup(source, groups, level, row, keys)));
-                    source.GroupRange = ranges.Peek();
+                    ranges.Add(Tuple.Create(row, LastRowOfGroup(source, groups, level, row, keys)));
+                    source.GroupRange = ranges[level];
                     groups[level].InvokeBeginRender();
                     PrintBand(groups[level]);
                 }
-                foreach (var group in groups)
-                    group.InvokeRendering();
+                for (int level = 0; level < groups.Count; level++)
+                {
+                    source.GroupRange = ranges[level];
+                    groups[level].InvokeRendering();
+                }
+                source.GroupRange = ranges.LastOrDefault();
                 dataBand.InvokeRendering();
                 PrintBand(dataBand);
             }
