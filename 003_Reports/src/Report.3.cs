@@ -470,8 +470,6 @@ namespace Reports
         /// Before the group renders, each total is re-initialised and its text is cleared so that
         /// sums never carry over between groups. Text117 is cleared twice because it shows two
         /// sums.
-        /// </summary>
-/// <summary>
 /// Runs as the group header starts. It decides, from the current account balance, whether the
 /// paired footer is limited to opening-account lines. No else branch exists, so a negative balance
 /// leaves the footer condition unchanged.
@@ -501,8 +499,6 @@ namespace Reports
         /// <summary>
         /// The same reset is applied to this group's totals. Text180 combines two sums, so both
         /// must be initialised.
-        /// </summary>
-/// <summary>
 /// Same balance test as GroupHeaderBand20, applied to GroupFooterBand18. The field path here is
 /// prefixed with the report name, while GroupHeaderBand20 uses the bare data source path.
 /// </summary>
@@ -543,8 +539,6 @@ namespace Reports
 
         /// <summary>
         /// Totals are reset every time this data band begins rendering, not only once per group.
-        /// </summary>
-/// <summary>
 /// Sets the row filter for the detail band in the vertical summarised account layout.
 /// </summary>
         public void DataBand5__BeginRender(object sender, EventArgs e)

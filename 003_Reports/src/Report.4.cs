@@ -19,8 +19,6 @@ namespace Reports
         /// text, so this group's debit, credit and net start from zero every time the header
         /// begins. Text177 is cleared twice because two sums feed it: Sum1 takes debe and Sum2
         /// takes haber. Both sums must be reset, or the net carries over the previous group's rows.
-        /// </summary>
-/// <summary>
 /// Same balance test, applied to GroupFooterBand9 in the vertical tax ID layout.
 /// </summary>
         public void GroupHeaderBand9__BeginRender(object sender, System.EventArgs e)
@@ -42,8 +40,6 @@ namespace Reports
         /// <summary>
         /// Resets the per-document totals, so each data band starts empty and one document's rows
         /// do not reach the next. Text178 takes two sums, and both must be initialised.
-        /// </summary>
-/// <summary>
 /// Row filter for the detail band of the vertical tax ID layout. It follows the same rule as
 /// DataBand5.
 /// </summary>
@@ -68,8 +64,6 @@ namespace Reports
         /// <summary>
         /// Clears the group's net (Text62, from two sums) and its separate credit (Text61) and
         /// debit (Text60) totals before the first row of the group is counted.
-        /// </summary>
-/// <summary>
 /// These handlers compare with a strict "greater than", unlike the "greater than or equal" used in
 /// the other layouts. A balance of exactly zero therefore leaves this footer's condition untouched.
 /// </summary>
@@ -94,8 +88,6 @@ namespace Reports
         /// <summary>
         /// Clears this group's debit, credit and two-part net totals. The same four sums are filled
         /// in GroupHeaderBand3__Rendering and printed in GroupHeaderBand3__EndRender.
-        /// </summary>
-/// <summary>
 /// Strict "greater than" test, as in GroupHeaderBand4, applied to GroupFooterBand3.
 /// </summary>
         public void GroupHeaderBand3__BeginRender(object sender, System.EventArgs e)
@@ -117,8 +109,6 @@ namespace Reports
         /// <summary>
         /// Resets the document-level totals of DataBand2, so every pass of the band is summed on
         /// its own.
-        /// </summary>
-/// <summary>
 /// Detail filter for the summarised account layout. It hides opening rows only when the balance is
 /// strictly positive, and clears the filter otherwise.
 /// </summary>
@@ -143,8 +133,6 @@ namespace Reports
         /// <summary>
         /// Text53 and Text54 are reset here, even though their rows are added in
         /// GroupHeaderBand1__Rendering. This sets the range those two totals cover.
-        /// </summary>
-/// <summary>
 /// Same balance test, applied to GroupFooterBand2 in the detailed tax ID layout.
 /// </summary>
         public void GroupHeaderBand2__BeginRender(object sender, System.EventArgs e)
@@ -166,8 +154,6 @@ namespace Reports
         /// <summary>
         /// Clears the totals that GroupHeaderBand1__Rendering adds to and
         /// GroupHeaderBand1__EndRender prints.
-        /// </summary>
-/// <summary>
 /// Same balance test, applied to GroupFooterBand1 in the detailed tax ID layout.
 /// </summary>
         public void GroupHeaderBand1__BeginRender(object sender, System.EventArgs e)
@@ -189,8 +175,6 @@ namespace Reports
         /// <summary>
         /// Reset at the start of the data source, so the report-wide debit, credit and net (Text71,
         /// Text72, Text74) cover one full pass over sp_conAnalisisCtaCte.
-        /// </summary>
-/// <summary>
 /// This handler hides opening-account rows in the detailed layout when the balance is zero or
 /// positive. It has no else branch, so a negative balance leaves the condition as it was.
 /// Datasp_conAnalisisCtaCte__EndRender resets the condition to empty, so each pass starts without a
@@ -216,8 +200,6 @@ namespace Reports
         /// SetText stores a getter instead of a value. The text is filled with the _End result only
         /// when the band has finished, so the printed total includes every row counted by CalcItem.
         /// Reading the sum any earlier would show a partial figure.
-        /// </summary>
-/// <summary>
 /// After the group header has rendered, the footer condition is replaced. The footer now prints
 /// only when ctacte1 and ctacte2 differ and the line is not an opening entry. This overrides
 /// whatever BeginRender set for the header.
@@ -333,8 +315,6 @@ namespace Reports
         /// <summary>
         /// Report-wide totals are filled in only after every row of the data source has been
         /// counted.
-        /// </summary>
-/// <summary>
 /// Resets the detail band filter, so the next Rendering or BeginRender evaluation starts with no
 /// filter.
 /// </summary>
@@ -371,8 +351,6 @@ namespace Reports
         /// Text117 is filled by GroupHeaderBand20__EndRender, but Text125 and Text126 are filled by
         /// GroupHeaderBand17__EndRender. A row rendered here therefore also counts toward that
         /// other band's totals.
-        /// </summary>
-/// <summary>
 /// Shows or suppresses the footer on every render. It prints when the balance is zero or positive
 /// and is skipped when the balance is negative.
 /// </summary>
@@ -465,8 +443,6 @@ namespace Reports
         /// <summary>
         /// In this band Text61 sums haber and Text60 sums debe, which is the reverse of the
         /// low-number-first order used elsewhere. Text62 gets both: debe in Sum1 and haber in Sum2.
-        /// </summary>
-/// <summary>
 /// Uses the strict "greater than" test, so a zero balance suppresses GroupFooterBand4.
 /// </summary>
         public void GroupHeaderBand4__Rendering(object sender, System.EventArgs e)
@@ -567,8 +543,6 @@ namespace Reports
         
         /// <summary>
         /// Four summary texts are filled once, after the last band, from their _End getters.
-        /// </summary>
-/// <summary>
 /// Runs after the whole report has rendered. It sets fixed title fonts: 16.25 pt bold italic for
 /// RepTipoTitulo and 13.8 pt bold for the page heading texts. The fonts are assigned again on each
 /// run, so any size set earlier is overwritten.
