@@ -71,14 +71,8 @@ namespace Stimulsoft.Report.Components
 
     public class StiMargins
     {
-        public double Left, Right, Top, Bottom;
-
         public StiMargins(double left, double right, double top, double bottom)
         {
-            this.Left = left;
-            this.Right = right;
-            this.Top = top;
-            this.Bottom = bottom;
         }
     }
 

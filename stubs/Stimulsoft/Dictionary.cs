@@ -24,17 +24,12 @@ namespace Stimulsoft.Report.Dictionary
 
     public class StiDatabase
     {
-        public string Name { get; set; }
     }
 
     public class StiSqlDatabase : StiDatabase
     {
-        public string ConnectionString { get; set; }
-
         public StiSqlDatabase(string name, string alias, string connectionString, bool promptUserNameAndPassword)
         {
-            this.Name = name;
-            this.ConnectionString = connectionString;
         }
     }
 
@@ -52,8 +47,6 @@ namespace Stimulsoft.Report.Dictionary
     public class StiDataSource
     {
         public string Name { get; set; }
-        public string Alias { get; set; }
-        public string NameInSource { get; set; }
         public StiDataColumnsCollection Columns { get; }
 
         /// <summary>The rows taken at render time and the current one.</summary>
@@ -94,19 +87,13 @@ namespace Stimulsoft.Report.Dictionary
     public class StiSqlSource : StiDataSource
     {
         public string SqlCommand { get; set; }
-        public string ConnectionName { get; set; }
-        public int CommandTimeout { get; set; }
         public StiSqlSourceType Type { get; set; }
         public StiDataParametersCollection Parameters { get; } = new StiDataParametersCollection();
 
         public StiSqlSource(string connectionName, string name, string alias, string sqlCommand, bool connectOnStart, bool reconnectOnEachRow, int commandTimeout)
         {
-            this.ConnectionName = connectionName;
             this.Name = name;
-            this.NameInSource = name;
-            this.Alias = alias;
             this.SqlCommand = sqlCommand;
-            this.CommandTimeout = commandTimeout;
         }
     }
 
@@ -114,16 +101,12 @@ namespace Stimulsoft.Report.Dictionary
     {
         public string NameInSource { get; set; }
         public string Name { get; set; }
-        public string Alias { get; set; }
-        public Type Type { get; set; }
         public StiDataSource DataSource { get; internal set; }
 
         public StiDataColumn(string nameInSource, string name, string alias, Type type)
         {
             this.NameInSource = nameInSource;
             this.Name = name;
-            this.Alias = alias;
-            this.Type = type;
         }
 
         /// <summary>Sum of the column over the rows of the group whose event runs, else of the innermost
@@ -188,15 +171,11 @@ namespace Stimulsoft.Report.Dictionary
     public class StiDataParameter
     {
         public string Name { get; set; }
-        public int Type { get; set; }
-        public int Size { get; set; }
         public object ParameterValue { get; set; }
 
         public StiDataParameter(string name, int type, int size)
         {
             this.Name = name;
-            this.Type = type;
-            this.Size = size;
         }
     }
 

@@ -10,11 +10,8 @@ namespace Stimulsoft.Base.Drawing
 
     public class StiSolidBrush : StiBrush
     {
-        public Color Color;
-
         public StiSolidBrush(Color color)
         {
-            this.Color = color;
         }
     }
 
@@ -69,16 +66,10 @@ namespace Stimulsoft.Base.Drawing
     public class StiBorder
     {
         public StiBorderSides Side;
-        public Color Color;
-        public double Size;
-        public StiPenStyle Style;
 
         public StiBorder(StiBorderSides side, Color color, double size, StiPenStyle style, bool dropShadow, double shadowSize, StiBrush shadowBrush)
         {
             this.Side = side;
-            this.Color = color;
-            this.Size = size;
-            this.Style = style;
         }
 
         public object Clone()
@@ -96,24 +87,15 @@ namespace Stimulsoft.Base.Drawing
 
     public class StiTextOptions
     {
-        public bool WordWrap;
-
         public StiTextOptions(bool rightToLeft, bool lineLimit, bool wordWrap, float angle, System.Drawing.Text.HotkeyPrefix hotkeyPrefix, StringTrimming trimming)
         {
-            this.WordWrap = wordWrap;
         }
     }
 
     public struct RectangleD
     {
-        public double X, Y, Width, Height;
-
         public RectangleD(double x, double y, double width, double height)
         {
-            this.X = x;
-            this.Y = y;
-            this.Width = width;
-            this.Height = height;
         }
     }
 
