@@ -263,7 +263,7 @@ namespace Stimulsoft.Report.Components
         {
             this.Pending = this.Waiting.Count == 0 ? getValue : null;
             foreach (var copy in this.Waiting)
-                copy.Text = this.Report == null ? getValue(this) : this.Report.FillCopy(copy, getValue);
+                copy.Text = this.Report.FillCopy(copy, getValue);
             this.Waiting.Clear();
         }
     }
