@@ -6,16 +6,88 @@ namespace Reports
     using Stimulsoft.Report.Components;
 
     /// <summary>
-    /// Handlers that the setup wires but the first files left out: the Resumen group, its totals and
-    /// page count, and the Detalle page's header, letterhead, folio, footer and column-title cells.
+    /// Handlers that the setup wires but the first files left out: the Resumen page's RUT lines,
+    /// column titles, group, totals, time and page count, and the Detalle page's header, letterhead,
+    /// folio, footer and column-title cells.
     /// Each follows its twin on the Resumen or DetSaldoLinea page.
     /// </summary>
     public partial class Report : Stimulsoft.Report.StiReport
     {
+        private void Text333_Conditions(object sender, System.EventArgs e)
+        {
+            if(membrete!=1)
+            {
+                ((IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(255)), ((System.Byte)(183)), ((System.Byte)(117)), ((System.Byte)(64))));
+                ((IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
+                StiConditionHelper.ApplyFont(sender, new System.Drawing.Font(@"Arial", 8F, System.Drawing.FontStyle.Bold), StiConditionPermissions.All);
+                ((IStiBorder)sender).Border = (StiBorder)((IStiBorder)sender).Border.Clone();
+                ((IStiBorder)sender).Border.Side = StiBorderSides.None;
+                ((StiComponent)sender).Enabled = false;
+            }
+        }
+
+        public void Text333__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "RUT REP.: " + ToString(sender, Format("{0:N0}", sp_Registro_Sel.rut_rep), true) + " - " + ToString(sender, sp_Registro_Sel.dv_rep, true);
+        }
+
+        private void Text33_Conditions(object sender, System.EventArgs e)
+        {
+            if(membrete!=1)
+            {
+                ((IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(255)), ((System.Byte)(183)), ((System.Byte)(117)), ((System.Byte)(64))));
+                ((IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
+                StiConditionHelper.ApplyFont(sender, new System.Drawing.Font(@"Arial", 8F, System.Drawing.FontStyle.Bold), StiConditionPermissions.All);
+                ((IStiBorder)sender).Border = (StiBorder)((IStiBorder)sender).Border.Clone();
+                ((IStiBorder)sender).Border.Side = StiBorderSides.None;
+                ((StiComponent)sender).Enabled = false;
+            }
+        }
+
+        public void Text33__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "RUT: " + ToString(sender, Format("{0:N0}", sp_Registro_Sel.rutemp), true) + " - " + ToString(sender, sp_Registro_Sel.digemp, true);
+        }
+
+        public void Text52__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "CUENTA\r\n\r\n";
+        }
+
+        public void Text54__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = @"DEBITOS";
+        }
+
+        public void Text55__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = @"CREDITOS";
+        }
+
+        public void Text56__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = @"SALDO";
+        }
+
         public void GroupHeaderBand2__GetValue(object sender, Stimulsoft.Report.Events.StiValueEventArgs e)
         {
             // One summary line per cuenta, as GroupHeaderBand1 and GroupHeaderBand3 group.
             e.Value = sp_ConLibro_Mayor.cuenta;
+        }
+
+        public void Text63__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = @"TOTAL CUENTA";
+        }
+
+        public void Text64__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = ToString(sender, sp_ConLibro_Mayor.cuenta, true);
+        }
+
+        public void Text75__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = ToString(sender, sp_ConLibro_Mayor.descripcion, true);
         }
 
         public void Text76__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -52,6 +124,11 @@ namespace Reports
             return Text79.TextFormat.Format(CheckExcelValue(sender, string.Format(@"{0:N" + espaciosDecimales + @"}", Math.Abs((decimal)ChangeType(Text79_Sum1.GetValue(), typeof(System.Decimal), true) - (decimal)ChangeType(Text79_Sum2.GetValue(), typeof(System.Decimal), true)))));
         }
 
+        public void Text53__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = @"TOTAL INFORME";
+        }
+
         public void Text57__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             e.Value = "#%#{String.Format(\"{0:N\" + espaciosDecimales + \"}\",Sum(DataBand1,sp_ConLibro_Mayor.Debitos))}";
@@ -85,6 +162,11 @@ namespace Reports
             return Text59.TextFormat.Format(CheckExcelValue(sender, string.Format(@"{0:N" + espaciosDecimales + @"}", Math.Abs((decimal)ChangeType(Text59_Sum1.GetValue(), typeof(System.Decimal), true) - (decimal)ChangeType(Text59_Sum2.GetValue(), typeof(System.Decimal), true)))));
         }
 
+        public void Text50__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = Text50.TextFormat.Format(CheckExcelValue(sender, " " + Time));
+        }
+
         public void Text51__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             e.Value = @"#%#{PageNofM}";
@@ -94,6 +176,31 @@ namespace Reports
         public string Text51_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
             return ToString(sender, PageNofM, true);
+        }
+
+        public void Text5__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = ToString(sender, (clasificacion==3 ? "LIBRO MAYOR TRIBUTARIO" : "LIBRO MAYOR IFRS"), true);
+        }
+
+        public void Text99__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = @"Fecha :";
+        }
+
+        public void Text999__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = @"Cuentas :";
+        }
+
+        public void TextMonedaAdicional2__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = ToString(sender, (monedaAdicional==1 ? "Con Moneda Adicional" : ""), true);
+        }
+
+        public void Text37__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = Text37.TextFormat.Format(CheckExcelValue(sender, FECINI));
         }
 
         public void Text38__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)

@@ -62,6 +62,7 @@ namespace Reports
             ((Stimulsoft.Report.StiBase)(this.PageFooterBand2)).Name = "PageFooterBand2";
             this.Text50 = new Stimulsoft.Report.Components.StiText();
             ((Stimulsoft.Report.StiBase)(this.Text50)).Name = "Text50";
+            this.Text50.TextFormat = ((Stimulsoft.Report.Components.TextFormats.StiFormatService)(new Stimulsoft.Report.Components.TextFormats.StiTimeFormatService("T")));
             this.Text51 = new Stimulsoft.Report.Components.StiText();
             ((Stimulsoft.Report.StiBase)(this.Text51)).Name = "Text51";
             this.HeaderBand2 = new Stimulsoft.Report.Components.StiHeaderBand();
@@ -114,14 +115,19 @@ namespace Reports
             ((Stimulsoft.Report.StiBase)(this.PageHeaderBand1)).Name = "PageHeaderBand1";
             this.Text5 = new Stimulsoft.Report.Components.StiText();
             ((Stimulsoft.Report.StiBase)(this.Text5)).Name = "Text5";
+            ((Stimulsoft.Report.Components.StiSimpleText)(this.Text5)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text5__GetValue);
             this.Text99 = new Stimulsoft.Report.Components.StiText();
             ((Stimulsoft.Report.StiBase)(this.Text99)).Name = "Text99";
+            ((Stimulsoft.Report.Components.StiSimpleText)(this.Text99)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text99__GetValue);
             this.Text999 = new Stimulsoft.Report.Components.StiText();
             ((Stimulsoft.Report.StiBase)(this.Text999)).Name = "Text999";
+            ((Stimulsoft.Report.Components.StiSimpleText)(this.Text999)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text999__GetValue);
             this.TextMonedaAdicional2 = new Stimulsoft.Report.Components.StiText();
             ((Stimulsoft.Report.StiBase)(this.TextMonedaAdicional2)).Name = "TextMonedaAdicional2";
+            ((Stimulsoft.Report.Components.StiSimpleText)(this.TextMonedaAdicional2)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.TextMonedaAdicional2__GetValue);
             this.Text37 = new Stimulsoft.Report.Components.StiText();
             ((Stimulsoft.Report.StiBase)(this.Text37)).Name = "Text37";
+            ((Stimulsoft.Report.Components.StiSimpleText)(this.Text37)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text37__GetValue);
             this.InitializeComponent2();
         }
 
@@ -1010,6 +1016,7 @@ namespace Reports
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text29)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text29__GetValue);
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text31)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text31__GetValue);
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text32)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text32__GetValue);
+            ((Stimulsoft.Report.Components.StiSimpleText)(this.Text33)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text33__GetValue);
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text34)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text34__GetValue);
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text41)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text41__GetValue);
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text42)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text42__GetValue);
@@ -1019,12 +1026,20 @@ namespace Reports
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text47)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text47__GetValue);
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text48)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text48__GetValue);
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text49)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text49__GetValue);
+            ((Stimulsoft.Report.Components.StiSimpleText)(this.Text50)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text50__GetValue);
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text51)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text51__GetValue);
+            ((Stimulsoft.Report.Components.StiSimpleText)(this.Text52)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text52__GetValue);
+            ((Stimulsoft.Report.Components.StiSimpleText)(this.Text53)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text53__GetValue);
+            ((Stimulsoft.Report.Components.StiSimpleText)(this.Text54)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text54__GetValue);
+            ((Stimulsoft.Report.Components.StiSimpleText)(this.Text55)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text55__GetValue);
+            ((Stimulsoft.Report.Components.StiSimpleText)(this.Text56)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text56__GetValue);
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text57)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text57__GetValue);
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text58)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text58__GetValue);
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text59)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text59__GetValue);
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text60)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text60__GetValue);
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text62)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text62__GetValue);
+            ((Stimulsoft.Report.Components.StiSimpleText)(this.Text63)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text63__GetValue);
+            ((Stimulsoft.Report.Components.StiSimpleText)(this.Text64)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text64__GetValue);
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text65)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text65__GetValue);
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text66)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text66__GetValue);
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text67)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text67__GetValue);
@@ -1035,6 +1050,7 @@ namespace Reports
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text72)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text72__GetValue);
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text73)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text73__GetValue);
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text74)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text74__GetValue);
+            ((Stimulsoft.Report.Components.StiSimpleText)(this.Text75)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text75__GetValue);
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text76)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text76__GetValue);
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text77)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text77__GetValue);
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text78)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text78__GetValue);
@@ -1086,6 +1102,7 @@ namespace Reports
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text138)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text138__GetValue);
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text139)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text139__GetValue);
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text322)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text322__GetValue);
+            ((Stimulsoft.Report.Components.StiSimpleText)(this.Text333)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text333__GetValue);
             ((Stimulsoft.Report.Components.StiSimpleText)(this.TextMonedaAdicional1)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.TextMonedaAdicional1__GetValue);
             ((Stimulsoft.Report.Components.StiSimpleText)(this.TextMonedaAdicional3)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.TextMonedaAdicional3__GetValue);
             ((Stimulsoft.Report.Components.StiSimpleText)(this.TextMonedaColDet2)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.TextMonedaColDet2__GetValue);
@@ -1096,6 +1113,7 @@ namespace Reports
             ((Stimulsoft.Report.Components.StiComponent)(this.Text13)).BeforePrint += new System.EventHandler(this.Text13_Conditions);
             ((Stimulsoft.Report.Components.StiComponent)(this.Text14)).BeforePrint += new System.EventHandler(this.Text14_Conditions);
             ((Stimulsoft.Report.Components.StiComponent)(this.Text15)).BeforePrint += new System.EventHandler(this.Text15_Conditions);
+            ((Stimulsoft.Report.Components.StiComponent)(this.Text33)).BeforePrint += new System.EventHandler(this.Text33_Conditions);
             ((Stimulsoft.Report.Components.StiComponent)(this.Text93)).BeforePrint += new System.EventHandler(this.Text93_Conditions);
             ((Stimulsoft.Report.Components.StiComponent)(this.Text95)).BeforePrint += new System.EventHandler(this.Text95_Conditions);
             ((Stimulsoft.Report.Components.StiComponent)(this.Text100)).BeforePrint += new System.EventHandler(this.Text100_Conditions);
@@ -1111,6 +1129,7 @@ namespace Reports
             ((Stimulsoft.Report.Components.StiComponent)(this.Text138)).BeforePrint += new System.EventHandler(this.Text138_Conditions);
             ((Stimulsoft.Report.Components.StiComponent)(this.Text139)).BeforePrint += new System.EventHandler(this.Text139_Conditions);
             ((Stimulsoft.Report.Components.StiComponent)(this.Text322)).BeforePrint += new System.EventHandler(this.Text322_Conditions);
+            ((Stimulsoft.Report.Components.StiComponent)(this.Text333)).BeforePrint += new System.EventHandler(this.Text333_Conditions);
             #endregion Events
             #region DataSources
             this.sp_Registro_Sel = new Reports.Report.sp_Registro_SelDataSource();

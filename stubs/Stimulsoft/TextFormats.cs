@@ -37,12 +37,16 @@ namespace Stimulsoft.Report.Components.TextFormats
         {
             if (value == null || value is DBNull)
                 return this.nullDisplay;
-            // A string was formatted by the report in the current culture.
+            // A string was formatted by the report in the current culture, and keeps the decimals
+            // the report gave it.
             decimal number;
+            int digits = this.decimalDigits;
             if (value is string s)
             {
                 if (!decimal.TryParse(s, NumberStyles.Any, CultureInfo.CurrentCulture, out number))
                     return s;
+                int point = s.LastIndexOf(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, StringComparison.Ordinal);
+                digits = point < 0 ? 0 : s.Trim().Length - point - 1;
             }
             else
                 number = Convert.ToDecimal(value, CultureInfo.InvariantCulture);
@@ -54,7 +58,7 @@ namespace Stimulsoft.Report.Components.TextFormats
                 NumberNegativePattern = this.negativePattern,
                 NegativeSign = "-"
             };
-            return number.ToString("N" + this.decimalDigits, info);
+            return number.ToString("N" + digits, info);
         }
     }
 

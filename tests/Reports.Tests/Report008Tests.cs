@@ -8,7 +8,7 @@ namespace Reports.Tests
 
     public class Report008Tests
     {
-        private static r008::Reports.Report NewReport(int resumido, int clasificacion = 3, int membrete = 1, int folio = 1, int desde = 0, int monedaAdicional = 1)
+        private static r008::Reports.Report NewReport(int resumido, int clasificacion = 3, int membrete = 1, int folio = 1, int desde = 0, int monedaAdicional = 1, int espaciosDecimales = 2)
         {
             var report = new r008::Reports.Report();
             report["FECINI"] = "2024-03-01";
@@ -17,7 +17,7 @@ namespace Reports.Tests
             report["CTAINI"] = "1101001";
             report["CTAFIN"] = "2101001";
             report["idUniNeg"] = "1";
-            report["espaciosDecimales"] = "2";
+            report["espaciosDecimales"] = espaciosDecimales.ToString();
             report["resumido"] = resumido.ToString();
             report["clasificacion"] = clasificacion.ToString();
             report["membrete"] = membrete.ToString();
@@ -28,15 +28,17 @@ namespace Reports.Tests
         }
 
         [Fact]
-        public void SummaryPagePrintsOneLinePerAccountAndTheReportTotals()
+        public void SummaryPagePrintsOneLabelledLinePerAccountAndTheDetailHeaderItsTitleAndDates()
         {
             var report = NewReport(0);
             var text = Rendered.Render(report, "008");
             Assert.Equal(new[] { "Resumen", "Detalle" }, report.RenderedPages.Select(p => p.Name));
-            Assert.Contains("GroupHeaderBand2: 830.000,00 | 120.000,00 | 710.000,00\n", text);
-            Assert.Contains("GroupHeaderBand2: 3.200.000,00 | 1.580.000,00 | 1.620.000,00\n", text);
-            Assert.Contains("GroupHeaderBand2: 120.000,00 | 750.000,00 | 630.000,00\n", text);
-            Assert.Contains("FooterBand1: 4.150.000,00 | 2.450.000,00 | 1.700.000,00\n", text);
+            Assert.Contains("HeaderBand2: CUENTA\r\n\r\n | DEBITOS | CREDITOS | SALDO\n", text);
+            Assert.Contains("GroupHeaderBand2: TOTAL CUENTA | 1101001 | CAJA | 830.000,00 | 120.000,00 | 710.000,00\n", text);
+            Assert.Contains("GroupHeaderBand2: TOTAL CUENTA | 1103001 | BANCO CUENTA CORRIENTE | 3.200.000,00 | 1.580.000,00 | 1.620.000,00\n", text);
+            Assert.Contains("GroupHeaderBand2: TOTAL CUENTA | 2101001 | PROVEEDORES | 120.000,00 | 750.000,00 | 630.000,00\n", text);
+            Assert.Contains("FooterBand1: TOTAL INFORME | 4.150.000,00 | 2.450.000,00 | 1.700.000,00\n", text);
+            Assert.Contains("PageHeaderBand1: LIBRO MAYOR TRIBUTARIO | Fecha : | Cuentas : | Con Moneda Adicional | 01/03/2024 | 31/03/2024 | 1101001 | 2101001 | al | al | ", text);
         }
 
         [Fact]
@@ -67,6 +69,16 @@ namespace Reports.Tests
             Assert.Contains("DataFuenteDeDatos2: 15/03/2024 | Factura compra 912 | 19 | 450.000,00 | 0,00 | T | 2 | -630.000,00\n", text);
             Assert.Contains("GroupFooterBand2: TOTAL MOVIMIENTOS | 120.000,00 | TOTAL CUENTA | 120.000,00 | 450.000,00 | 750.000,00 | -630.000,00 | -630.000,00\n", text);
             Assert.Contains("FooterBand3: TOTAL INFORME | 4.150.000,00 | 2.450.000,00 | 1.700.000,00\n", text);
+        }
+
+        [Fact]
+        public void AmountsKeepTheDecimalsThatEspaciosDecimalesAsksFor()
+        {
+            var report = NewReport(2, espaciosDecimales: 0);
+            var text = Rendered.Render(report, "008");
+            Assert.Contains("DataFuenteDeDatos1: 12/03/2024 | Pago proveedor factura 884 | 18 | 120.000 | 0 | E | 2\n", text);
+            Assert.Contains("DataFuenteDeDatos2: 15/03/2024 | Factura compra 912 | 19 | 450.000 | 0 | T | 2 | -630.000\n", text);
+            Assert.Contains("FooterBand3: TOTAL INFORME | 4.150.000 | 2.450.000 | 1.700.000\n", text);
         }
 
         [Fact]
@@ -123,9 +135,9 @@ namespace Reports.Tests
             Assert.Equal("Comercial Rio Claro SpA", Printed(with, "Text19").Single());
             Assert.Equal("RUT: 76.111.222 - 3", Printed(with, "Text119").Single());
             Assert.Equal("RUT REP.: 12.345.678 - 5", Printed(with, "Text118").Single());
-            var without = NewReport(1, membrete: 0);
+            var without = NewReport(0, membrete: 0);
             Rendered.Render(without, "008");
-            Assert.Empty(new[] { "Text19", "Text22", "Text61", "Text117", "Text118", "Text119" }.SelectMany(name => Printed(without, name)));
+            Assert.Empty(new[] { "Text19", "Text22", "Text61", "Text117", "Text118", "Text119", "Text333", "Text33" }.SelectMany(name => Printed(without, name)));
         }
 
         private static string[] Folios(r008::Reports.Report report, params string[] names)
