@@ -46,7 +46,7 @@ namespace Stimulsoft.Report.Components.TextFormats
                 if (!decimal.TryParse(s, NumberStyles.Any, CultureInfo.CurrentCulture, out number))
                     return s;
                 int point = s.LastIndexOf(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, StringComparison.Ordinal);
-                digits = point < 0 ? 0 : s.Trim().Length - point - 1;
+                digits = point < 0 ? 0 : s.TrimEnd().Length - point - 1;
             }
             else
                 number = Convert.ToDecimal(value, CultureInfo.InvariantCulture);
