@@ -213,7 +213,7 @@ namespace Reports
             #endregion StiPagesCollection
 
             #region Database
-            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("CONECCIONAPRIXUS", "CONECCIONAPRIXUS", "User ID=sa;Integrated Security=False;Data Source=sqlserver.example,49172;Initial Catalog=CONTABILIDAD;Password=<password>;Persist Security Info=False", false));
+            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("CONECCIONAPRIXUS", "CONECCIONAPRIXUS", "Integrated Security=False;Data Source=sqlserver.example,49172;Initial Catalog=CONTABILIDAD;Persist Security Info=False", true));
             #endregion
 
             #region DataSource

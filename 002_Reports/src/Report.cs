@@ -130,7 +130,7 @@ namespace Reports
         public Stimulsoft.Report.Components.StiText Text59;
         public Stimulsoft.Report.Components.StiText Text60;
         /// <summary>
-        /// Counts group header occurrences, not data rows. Text60 reads it to show the document
+        /// Counts the rows (documents) of each summary group. Text60 reads it to show the document
         /// count in the summary footer.
         /// </summary>
         public StiCountFunctionService Text60_Count;
@@ -705,7 +705,7 @@ namespace Reports
         }
         
         /// <summary>
-        /// Counts how many times GroupHeaderBandResumen was output within the current scope. The
+        /// Counts the rows of the current GroupHeaderBandResumen group, one per document. The
         /// result is shown as the document count for the group.
         /// </summary>
         public void Text60__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)

@@ -381,7 +381,7 @@ public void InitializeComponent6()
 		new Stimulsoft.Report.Dictionary.StiDataColumn("nombre_fantasia", "nombre_fantasia", "nombre_fantasia", typeof(string)) });
 	DataSources.Add(sp_Registro_Sel);
 
-	Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("ConexiónPeldarexAlremex", "ConexiónPeldarexAlremex", "Initial Catalog=PELDAREX_111;Integrated Security=False;Password=<password>;User ID=sa;Data Source=203.0.113.10,1433;Persist Security Info=False", false));
+	Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("ConexiónPeldarexAlremex", "ConexiónPeldarexAlremex", "Initial Catalog=PELDAREX_111;Integrated Security=False;Data Source=203.0.113.10,1433;Persist Security Info=False", true));
 	// The SQL command for each source is built on Connecting, so the parameter values are read at
 	// the moment the query runs.
 	sp_conAnalisisCtaCte.Connecting += new System.EventHandler(Getsp_conAnalisisCtaCte_SqlCommand);
