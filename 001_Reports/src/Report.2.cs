@@ -23,8 +23,7 @@ namespace Reports
         
         /// <summary>
         /// Converts the accumulated sum to decimal before formatting. Because ChangeType is called
-        /// with its last argument true, a non-numeric result is converted instead of being cast
-        /// directly.
+        /// with its last argument true, a null result reads as 0 instead of failing the cast.
         /// </summary>
         public string Text46_GetValue_End(StiComponent sender)
         {
@@ -93,48 +92,48 @@ namespace Reports
         }
         
         /// <summary>
-        /// The per-row values are cast directly to decimal, so they are formatted as they arrive
-        /// and, unlike the group totals, never go through ChangeType. CheckExcelValue is applied
+        /// The per-row values are the data source's decimal columns, so they are formatted as they
+        /// arrive and, unlike the group totals, are not summed first. CheckExcelValue is applied
         /// before the component's own format.
         /// </summary>
         public void Text72__GetValue(object sender, StiGetValueEventArgs e)
         {
-            e.Value = this.Text72.TextFormat.Format(this.CheckExcelValue(sender, ((decimal)(this.sp_ConBalanceGeneral.Debitos))));
+            e.Value = this.Text72.TextFormat.Format(this.CheckExcelValue(sender, this.sp_ConBalanceGeneral.Debitos));
         }
         
         public void Text73__GetValue(object sender, StiGetValueEventArgs e)
         {
-            e.Value = this.Text73.TextFormat.Format(this.CheckExcelValue(sender, ((decimal)(this.sp_ConBalanceGeneral.Creditos))));
+            e.Value = this.Text73.TextFormat.Format(this.CheckExcelValue(sender, this.sp_ConBalanceGeneral.Creditos));
         }
         
         public void Text74__GetValue(object sender, StiGetValueEventArgs e)
         {
-            e.Value = this.Text74.TextFormat.Format(this.CheckExcelValue(sender, ((decimal)(this.sp_ConBalanceGeneral.Deudor))));
+            e.Value = this.Text74.TextFormat.Format(this.CheckExcelValue(sender, this.sp_ConBalanceGeneral.Deudor));
         }
         
         public void Text75__GetValue(object sender, StiGetValueEventArgs e)
         {
-            e.Value = this.Text75.TextFormat.Format(this.CheckExcelValue(sender, ((decimal)(this.sp_ConBalanceGeneral.Acreedor))));
+            e.Value = this.Text75.TextFormat.Format(this.CheckExcelValue(sender, this.sp_ConBalanceGeneral.Acreedor));
         }
         
         public void Text76__GetValue(object sender, StiGetValueEventArgs e)
         {
-            e.Value = this.Text76.TextFormat.Format(this.CheckExcelValue(sender, ((decimal)(this.sp_ConBalanceGeneral.Activo))));
+            e.Value = this.Text76.TextFormat.Format(this.CheckExcelValue(sender, this.sp_ConBalanceGeneral.Activo));
         }
         
         public void Text77__GetValue(object sender, StiGetValueEventArgs e)
         {
-            e.Value = this.Text77.TextFormat.Format(this.CheckExcelValue(sender, ((decimal)(this.sp_ConBalanceGeneral.Pasivo))));
+            e.Value = this.Text77.TextFormat.Format(this.CheckExcelValue(sender, this.sp_ConBalanceGeneral.Pasivo));
         }
         
         public void Text78__GetValue(object sender, StiGetValueEventArgs e)
         {
-            e.Value = this.Text78.TextFormat.Format(this.CheckExcelValue(sender, ((decimal)(this.sp_ConBalanceGeneral.Perdida))));
+            e.Value = this.Text78.TextFormat.Format(this.CheckExcelValue(sender, this.sp_ConBalanceGeneral.Perdida));
         }
         
         public void Text79__GetValue(object sender, StiGetValueEventArgs e)
         {
-            e.Value = this.Text79.TextFormat.Format(this.CheckExcelValue(sender, ((decimal)(this.sp_ConBalanceGeneral.Ganancia))));
+            e.Value = this.Text79.TextFormat.Format(this.CheckExcelValue(sender, this.sp_ConBalanceGeneral.Ganancia));
         }
         
         /// <summary>
@@ -262,7 +261,7 @@ namespace Reports
         }
         
         /// <summary>
-        /// Fills in the report-wide totals only once the whole report has finished rendering.
+        /// Fills in the folio and page-count texts only once the whole report has rendered.
         /// </summary>
         public void ReportWordsToEnd__EndRender(object sender, EventArgs e)
         {

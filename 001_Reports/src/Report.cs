@@ -19,11 +19,11 @@ namespace Reports
 			// membrete affects every letterhead field together.
 			if(this.membrete!=1)
 			{
-				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(255)), ((System.Byte)(183)), ((System.Byte)(117)), ((System.Byte)(64))));
-				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
 				// When the letterhead flag is anything other than 1, the address line is restyled
 				// and then disabled, so it does not print at all. The colour, font and border
 				// changes only matter if a later step turns the component back on.
+				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(255)), ((System.Byte)(183)), ((System.Byte)(117)), ((System.Byte)(64))));
+				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
 				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8f, System.Drawing.FontStyle.Bold), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = Stimulsoft.Base.Drawing.StiBorderSides.None;
@@ -133,8 +133,7 @@ namespace Reports
 
 		public string Text26_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
-			// This runs after the whole report has rendered, so PageNofM counts every page,
-			// including the signature pages at the end.
+			// This runs after the whole report has rendered, so PageNofM counts every page.
 			return this.ToString(sender, this.PageNofM, true);
 		}
 
@@ -337,7 +336,7 @@ namespace Reports
 		{
 			// This tooltip invites a double click into the ledger. The click uses the Tag built in
 			// CODIGO__GetTag, not the displayed text.
-			e.Value = (object)"Doble Click  Libro Mayor";
+			e.Value = "Doble Click  Libro Mayor";
 		}
 
 		public void DESCRIPCION__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -432,7 +431,7 @@ namespace Reports
 			// The aggregate result is converted to decimal before it is formatted. The formatting
 			// uses the text box's own TextFormat, so subtotals look the same as the detail
 			// columns.
-			return Text9.TextFormat.Format(this.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text9_Sum).GetValue(), typeof(decimal), true)));
+			return Text9.TextFormat.Format(this.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text9_Sum.GetValue(), typeof(decimal), true)));
 		}
 
 		public void Text11__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -443,7 +442,7 @@ namespace Reports
 
 		public string Text11_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
-			return Text11.TextFormat.Format(this.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text11_Sum).GetValue(), typeof(decimal), true)));
+			return Text11.TextFormat.Format(this.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text11_Sum.GetValue(), typeof(decimal), true)));
 		}
 
 		public void Text13__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -454,7 +453,7 @@ namespace Reports
 
 		public string Text13_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
-			return Text13.TextFormat.Format(this.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text13_Sum).GetValue(), typeof(decimal), true)));
+			return Text13.TextFormat.Format(this.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text13_Sum.GetValue(), typeof(decimal), true)));
 		}
 
 		public void Text18__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -465,7 +464,7 @@ namespace Reports
 
 		public string Text18_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
-			return Text18.TextFormat.Format(this.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text18_Sum).GetValue(), typeof(decimal), true)));
+			return Text18.TextFormat.Format(this.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text18_Sum.GetValue(), typeof(decimal), true)));
 		}
 
 		public void Text20__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -476,7 +475,7 @@ namespace Reports
 
 		public string Text20_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
-			return Text20.TextFormat.Format(this.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text20_Sum).GetValue(), typeof(decimal), true)));
+			return Text20.TextFormat.Format(this.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text20_Sum.GetValue(), typeof(decimal), true)));
 		}
 
 		public void Text21__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -487,7 +486,7 @@ namespace Reports
 
 		public string Text21_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
-			return Text21.TextFormat.Format(this.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text21_Sum).GetValue(), typeof(decimal), true)));
+			return Text21.TextFormat.Format(this.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text21_Sum.GetValue(), typeof(decimal), true)));
 		}
 
 		public void Text24__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -498,7 +497,7 @@ namespace Reports
 
 		public string Text24_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
-			return Text24.TextFormat.Format(this.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text24_Sum).GetValue(), typeof(decimal), true)));
+			return Text24.TextFormat.Format(this.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text24_Sum.GetValue(), typeof(decimal), true)));
 		}
 
 		public void Text25__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -509,7 +508,7 @@ namespace Reports
 
 		public string Text25_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
-			return Text25.TextFormat.Format(this.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text25_Sum).GetValue(), typeof(decimal), true)));
+			return Text25.TextFormat.Format(this.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text25_Sum.GetValue(), typeof(decimal), true)));
 		}
 
 		private void GroupFooterBand1_Conditions(object sender, System.EventArgs e)
@@ -546,7 +545,7 @@ namespace Reports
 
 		public string Text41_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
-			return Text41.TextFormat.Format(this.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text41_Sum).GetValue(), typeof(decimal), true)));
+			return Text41.TextFormat.Format(this.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text41_Sum.GetValue(), typeof(decimal), true)));
 		}
 
 		public void Text44__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -557,7 +556,7 @@ namespace Reports
 
 		public string Text44_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
-			return Text44.TextFormat.Format(this.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text44_Sum).GetValue(), typeof(decimal), true)));
+			return Text44.TextFormat.Format(this.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text44_Sum.GetValue(), typeof(decimal), true)));
 		}
 
 		public void Text45__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -568,7 +567,7 @@ namespace Reports
 
 		public string Text45_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
-			return Text45.TextFormat.Format(this.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text45_Sum).GetValue(), typeof(decimal), true)));
+			return Text45.TextFormat.Format(this.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text45_Sum.GetValue(), typeof(decimal), true)));
 		}
 	}
 }

@@ -1,7 +1,7 @@
 namespace Reports
 {
     using System;
-    #region StimulReport.Net
+    #region Stimulsoft Reports.Net
     using Stimulsoft.Base;
     using Stimulsoft.Controls;
     using Stimulsoft.Controls.Win.DotNetBar;
@@ -13,7 +13,7 @@ namespace Reports
     using Font = Stimulsoft.Base.Drawing.StiSerializeFont;
     using Color = System.Drawing.Color;
     using Brush = Stimulsoft.Base.Drawing.StiBrush;
-    #endregion StimulReport.Net
+    #endregion Stimulsoft Reports.Net
     
     public partial class Report : Stimulsoft.Report.StiReport
     {

@@ -11,7 +11,7 @@ namespace Reports
         {
             
             /// <summary>
-            /// Tax-office resolution data printed in the report heading.
+            /// Tax-office resolution data; this report does not print it.
             /// </summary>
             public virtual System.String oficina_sii
             {
@@ -25,8 +25,7 @@ namespace Reports
             {
                 get
                 {
-                    // A null resolution date comes back as the DateTime default rather than null,
-                    // so the heading shows that value instead of a blank.
+                    // A null resolution date comes back as the DateTime default rather than null.
                     return ((System.DateTime)(StiReport.ChangeType(this["fecha_resol"], typeof(System.DateTime), true)));
                 }
             }
@@ -57,8 +56,8 @@ namespace Reports
         }
         
         /// <summary>
-        /// Business-unit list used for filtering. DatosUnidadFin and venUnidad expose the same two
-        /// columns.
+        /// Business unit looked up for the heading. DatosUnidadFin and venUnidad expose the same
+        /// two columns.
         /// </summary>
         public class DatosUnidadIniDataSource : Stimulsoft.Report.Dictionary.StiSqlSource
         {
@@ -165,7 +164,7 @@ namespace Reports
         }
         
         /// <summary>
-        /// Same columns as priSucursales. Both expose codsuc and nomsuc for the branch filter.
+        /// Same columns as priSucursales. This one looks up the chosen branch for the heading.
         /// </summary>
         public class DatosSucursalDataSource : Stimulsoft.Report.Dictionary.StiSqlSource
         {
@@ -306,8 +305,8 @@ namespace Reports
             }
             
             /// <summary>
-            /// These integer codes are the keys the report groups on. A null code reads as 0 and
-            /// lands in the same group as a real 0.
+            /// Of these integer codes, naturaleza, clase and subclase are the keys the report
+            /// groups on. A null code reads as 0 and lands in the same group as a real 0.
             /// </summary>
             public virtual int TipoNaturaleza
             {
