@@ -14,7 +14,7 @@ namespace Reports
             // Bound in DataBandResumen__EndRender, so it reads the iva_saldo sum only once the
             // band's rows are added; rows of 100 and -30 give 70. The sum is turned into a decimal
             // before Text71's own format is applied.
-            return Text71.TextFormat.Format(CheckExcelValue(sender, ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text71_Sum).GetValue(), typeof(System.Decimal), true)));
+            return Text71.TextFormat.Format(CheckExcelValue(sender, ChangeType(Text71_Sum.GetValue(), typeof(System.Decimal), true)));
         }
 
         /// <summary>
@@ -87,18 +87,18 @@ namespace Reports
         /// </summary>
         public void GroupHeaderBandDetalle__EndRender(System.Object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Components.StiSimpleText)Text32).SetText(new Stimulsoft.Report.Components.StiGetValue(Text32_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)Text36).SetText(new Stimulsoft.Report.Components.StiGetValue(Text36_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)Text35).SetText(new Stimulsoft.Report.Components.StiGetValue(Text35_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)Text34).SetText(new Stimulsoft.Report.Components.StiGetValue(Text34_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)Text33).SetText(new Stimulsoft.Report.Components.StiGetValue(Text33_GetValue_End));
+            Text32.SetText(new Stimulsoft.Report.Components.StiGetValue(Text32_GetValue_End));
+            Text36.SetText(new Stimulsoft.Report.Components.StiGetValue(Text36_GetValue_End));
+            Text35.SetText(new Stimulsoft.Report.Components.StiGetValue(Text35_GetValue_End));
+            Text34.SetText(new Stimulsoft.Report.Components.StiGetValue(Text34_GetValue_End));
+            Text33.SetText(new Stimulsoft.Report.Components.StiGetValue(Text33_GetValue_End));
         }
 
         public void DataBandDetalle__EndRender(System.Object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Components.StiSimpleText)Text38).SetText(new Stimulsoft.Report.Components.StiGetValue(Text38_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)Text42).SetText(new Stimulsoft.Report.Components.StiGetValue(Text42_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)Text40).SetText(new Stimulsoft.Report.Components.StiGetValue(Text40_GetValue_End));
+            Text38.SetText(new Stimulsoft.Report.Components.StiGetValue(Text38_GetValue_End));
+            Text42.SetText(new Stimulsoft.Report.Components.StiGetValue(Text42_GetValue_End));
+            Text40.SetText(new Stimulsoft.Report.Components.StiGetValue(Text40_GetValue_End));
         }
 
         /// <summary>
@@ -106,19 +106,19 @@ namespace Reports
         /// </summary>
         public void GroupHeaderBandResumen__EndRender(System.Object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Components.StiSimpleText)Text60).SetText(new Stimulsoft.Report.Components.StiGetValue(Text60_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)Text65).SetText(new Stimulsoft.Report.Components.StiGetValue(Text65_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)Text64).SetText(new Stimulsoft.Report.Components.StiGetValue(Text64_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)Text63).SetText(new Stimulsoft.Report.Components.StiGetValue(Text63_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)Text62).SetText(new Stimulsoft.Report.Components.StiGetValue(Text62_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)Text61).SetText(new Stimulsoft.Report.Components.StiGetValue(Text61_GetValue_End));
+            Text60.SetText(new Stimulsoft.Report.Components.StiGetValue(Text60_GetValue_End));
+            Text65.SetText(new Stimulsoft.Report.Components.StiGetValue(Text65_GetValue_End));
+            Text64.SetText(new Stimulsoft.Report.Components.StiGetValue(Text64_GetValue_End));
+            Text63.SetText(new Stimulsoft.Report.Components.StiGetValue(Text63_GetValue_End));
+            Text62.SetText(new Stimulsoft.Report.Components.StiGetValue(Text62_GetValue_End));
+            Text61.SetText(new Stimulsoft.Report.Components.StiGetValue(Text61_GetValue_End));
         }
 
         public void DataBandResumen__EndRender(System.Object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Components.StiSimpleText)Text67).SetText(new Stimulsoft.Report.Components.StiGetValue(Text67_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)Text71).SetText(new Stimulsoft.Report.Components.StiGetValue(Text71_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)Text69).SetText(new Stimulsoft.Report.Components.StiGetValue(Text69_GetValue_End));
+            Text67.SetText(new Stimulsoft.Report.Components.StiGetValue(Text67_GetValue_End));
+            Text71.SetText(new Stimulsoft.Report.Components.StiGetValue(Text71_GetValue_End));
+            Text69.SetText(new Stimulsoft.Report.Components.StiGetValue(Text69_GetValue_End));
         }
 
         /// <summary>
@@ -164,8 +164,8 @@ namespace Reports
         /// </summary>
         public void ReportWordsToEnd__EndRender(System.Object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Components.StiSimpleText)Text9).SetText(new Stimulsoft.Report.Components.StiGetValue(Text9_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)Text58).SetText(new Stimulsoft.Report.Components.StiGetValue(Text58_GetValue_End));
+            Text9.SetText(new Stimulsoft.Report.Components.StiGetValue(Text9_GetValue_End));
+            Text58.SetText(new Stimulsoft.Report.Components.StiGetValue(Text58_GetValue_End));
         }
 
         #endregion

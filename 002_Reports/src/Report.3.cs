@@ -49,8 +49,7 @@ namespace Reports
             
             /// <summary>
             /// Uses connection CONECCIONPELVINEX with a 30 second command timeout. The command text
-            /// given here is only the procedure name, and Getsp_Registro_Sel_SqlCommand replaces it
-            /// before execution.
+            /// given here is empty; Getsp_Registro_Sel_SqlCommand sets it before execution.
             /// </summary>
             public sp_Registro_SelDataSource() : 
                     base("CONECCIONPELVINEX", "sp_Registro_Sel", "sp_Registro_Sel", "", true, false, 30)
