@@ -41,7 +41,7 @@ using System.Windows.Forms;
 namespace Reports
 {
     /// <summary>
-    /// Сlass representing the report.
+    /// Class representing the report.
     /// </summary>
     public partial class Report : Stimulsoft.Report.StiReport
     {

@@ -23,14 +23,14 @@ namespace Reports
 /// </summary>
         public void GroupHeaderBand9__BeginRender(object sender, System.EventArgs e)
         {
-            ((StiAggregateFunctionService)Text164_Sum).Init();
-            ((StiSimpleText)Text164).TextValue = "";
-            ((StiAggregateFunctionService)Text165_Sum).Init();
-            ((StiSimpleText)Text165).TextValue = "";
-            ((StiAggregateFunctionService)Text177_Sum1).Init();
-            ((StiSimpleText)Text177).TextValue = "";
-            ((StiAggregateFunctionService)Text177_Sum2).Init();
-            ((StiSimpleText)Text177).TextValue = "";
+            Text164_Sum.Init();
+            Text164.TextValue = "";
+            Text165_Sum.Init();
+            Text165.TextValue = "";
+            Text177_Sum1.Init();
+            Text177.TextValue = "";
+            Text177_Sum2.Init();
+            Text177.TextValue = "";
 	if ( ( ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("debe")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() - ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("saldo_docto")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() ) >= 0 )
 	{
 		GroupFooterBand9.Condition = "{conAnalisisCtaCteTotDocDec.sp_conAnalisisCtaCte.glosa_linea} = \"APERTURA CUENTA\"";
@@ -38,21 +38,21 @@ namespace Reports
         }
         
         /// <summary>
-        /// Resets the per-document totals, so each data band starts empty and one document's rows
-        /// do not reach the next. Text178 takes two sums, and both must be initialised.
+        /// Resets the report totals (Text168, Text169, Text178 in ReportSummaryBand3) each time the
+        /// data band begins. Text178 takes two sums, and both must be initialised.
 /// Row filter for the detail band of the vertical tax ID layout. It follows the same rule as
 /// DataBand5.
 /// </summary>
         public void DataBand1__BeginRender(object sender, System.EventArgs e)
         {
-            ((StiAggregateFunctionService)Text168_Sum).Init();
-            ((StiSimpleText)Text168).TextValue = "";
-            ((StiAggregateFunctionService)Text169_Sum).Init();
-            ((StiSimpleText)Text169).TextValue = "";
-            ((StiAggregateFunctionService)Text178_Sum1).Init();
-            ((StiSimpleText)Text178).TextValue = "";
-            ((StiAggregateFunctionService)Text178_Sum2).Init();
-            ((StiSimpleText)Text178).TextValue = "";
+            Text168_Sum.Init();
+            Text168.TextValue = "";
+            Text169_Sum.Init();
+            Text169.TextValue = "";
+            Text178_Sum1.Init();
+            Text178.TextValue = "";
+            Text178_Sum2.Init();
+            Text178.TextValue = "";
 	if ( ( ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("debe")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() - ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("saldo_docto")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() ) >= 0 )
 	{
 		DataBand1.Condition = "{sp_conAnalisisCtaCte.glosa_linea} != \"APERTURA CUENTA\"";
@@ -69,14 +69,14 @@ namespace Reports
 /// </summary>
         public void GroupHeaderBand4__BeginRender(object sender, System.EventArgs e)
         {
-            ((StiAggregateFunctionService)Text62_Sum1).Init();
-            ((StiSimpleText)Text62).TextValue = "";
-            ((StiAggregateFunctionService)Text62_Sum2).Init();
-            ((StiSimpleText)Text62).TextValue = "";
-            ((StiAggregateFunctionService)Text61_Sum).Init();
-            ((StiSimpleText)Text61).TextValue = "";
-            ((StiAggregateFunctionService)Text60_Sum).Init();
-            ((StiSimpleText)Text60).TextValue = "";
+            Text62_Sum1.Init();
+            Text62.TextValue = "";
+            Text62_Sum2.Init();
+            Text62.TextValue = "";
+            Text61_Sum.Init();
+            Text61.TextValue = "";
+            Text60_Sum.Init();
+            Text60.TextValue = "";
 	// The difference must be strictly positive. A balance of exactly zero does not restrict the
 	// footer.
 	if ( ( ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("debe")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() - ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("saldo_docto")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() )>0 )
@@ -92,14 +92,14 @@ namespace Reports
 /// </summary>
         public void GroupHeaderBand3__BeginRender(object sender, System.EventArgs e)
         {
-            ((StiAggregateFunctionService)Text129_Sum).Init();
-            ((StiSimpleText)Text129).TextValue = "";
-            ((StiAggregateFunctionService)Text130_Sum).Init();
-            ((StiSimpleText)Text130).TextValue = "";
-            ((StiAggregateFunctionService)Text131_Sum1).Init();
-            ((StiSimpleText)Text131).TextValue = "";
-            ((StiAggregateFunctionService)Text131_Sum2).Init();
-            ((StiSimpleText)Text131).TextValue = "";
+            Text129_Sum.Init();
+            Text129.TextValue = "";
+            Text130_Sum.Init();
+            Text130.TextValue = "";
+            Text131_Sum1.Init();
+            Text131.TextValue = "";
+            Text131_Sum2.Init();
+            Text131.TextValue = "";
 	if ( ( ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("debe")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() - ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("saldo_docto")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() )> 0 )
 	{
 		GroupFooterBand3.Condition = "{conAnalisisCtaCteTotDocDec.sp_conAnalisisCtaCte.glosa_linea} = \"APERTURA CUENTA\"";
@@ -107,21 +107,21 @@ namespace Reports
         }
         
         /// <summary>
-        /// Resets the document-level totals of DataBand2, so every pass of the band is summed on
+        /// Resets the report totals that DataBand2 sums, so every pass of the band is summed on
         /// its own.
 /// Detail filter for the summarised account layout. It hides opening rows only when the balance is
 /// strictly positive, and clears the filter otherwise.
 /// </summary>
         public void DataBand2__BeginRender(object sender, System.EventArgs e)
         {
-            ((StiAggregateFunctionService)Text67_Sum).Init();
-            ((StiSimpleText)Text67).TextValue = "";
-            ((StiAggregateFunctionService)Text68_Sum).Init();
-            ((StiSimpleText)Text68).TextValue = "";
-            ((StiAggregateFunctionService)Text69_Sum1).Init();
-            ((StiSimpleText)Text69).TextValue = "";
-            ((StiAggregateFunctionService)Text69_Sum2).Init();
-            ((StiSimpleText)Text69).TextValue = "";
+            Text67_Sum.Init();
+            Text67.TextValue = "";
+            Text68_Sum.Init();
+            Text68.TextValue = "";
+            Text69_Sum1.Init();
+            Text69.TextValue = "";
+            Text69_Sum2.Init();
+            Text69.TextValue = "";
 	if ( ( ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("debe")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() - ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("saldo_docto")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() )> 0 )
 	{
 		DataBand2.Condition = "{conAnalisisCtaCteTotDocDec.sp_conAnalisisCtaCte.glosa_linea} != \"APERTURA CUENTA\"";
@@ -137,14 +137,14 @@ namespace Reports
 /// </summary>
         public void GroupHeaderBand2__BeginRender(object sender, System.EventArgs e)
         {
-            ((StiAggregateFunctionService)Text53_Sum).Init();
-            ((StiSimpleText)Text53).TextValue = "";
-            ((StiAggregateFunctionService)Text54_Sum).Init();
-            ((StiSimpleText)Text54).TextValue = "";
-            ((StiAggregateFunctionService)Text55_Sum1).Init();
-            ((StiSimpleText)Text55).TextValue = "";
-            ((StiAggregateFunctionService)Text55_Sum2).Init();
-            ((StiSimpleText)Text55).TextValue = "";
+            Text53_Sum.Init();
+            Text53.TextValue = "";
+            Text54_Sum.Init();
+            Text54.TextValue = "";
+            Text55_Sum1.Init();
+            Text55.TextValue = "";
+            Text55_Sum2.Init();
+            Text55.TextValue = "";
 	if ( ( ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("debe")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() - ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("saldo_docto")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() ) >= 0 )
 	{
 		GroupFooterBand2.Condition = "{sp_conAnalisisCtaCte.glosa_linea} = \"APERTURA CUENTA\"";
@@ -158,14 +158,14 @@ namespace Reports
 /// </summary>
         public void GroupHeaderBand1__BeginRender(object sender, System.EventArgs e)
         {
-            ((StiAggregateFunctionService)Text31_Sum).Init();
-            ((StiSimpleText)Text31).TextValue = "";
-            ((StiAggregateFunctionService)Text32_Sum).Init();
-            ((StiSimpleText)Text32).TextValue = "";
-            ((StiAggregateFunctionService)Text33_Sum1).Init();
-            ((StiSimpleText)Text33).TextValue = "";
-            ((StiAggregateFunctionService)Text33_Sum2).Init();
-            ((StiSimpleText)Text33).TextValue = "";
+            Text31_Sum.Init();
+            Text31.TextValue = "";
+            Text32_Sum.Init();
+            Text32.TextValue = "";
+            Text33_Sum1.Init();
+            Text33.TextValue = "";
+            Text33_Sum2.Init();
+            Text33.TextValue = "";
 	if ( ( ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("debe")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() - ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("saldo_docto")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() ) >= 0 )
 	{
 		GroupFooterBand1.Condition = "{sp_conAnalisisCtaCte.glosa_linea} = \"APERTURA CUENTA\"";
@@ -182,14 +182,14 @@ namespace Reports
 /// </summary>
         public void Datasp_conAnalisisCtaCte__BeginRender(object sender, System.EventArgs e)
         {
-            ((StiAggregateFunctionService)Text71_Sum).Init();
-            ((StiSimpleText)Text71).TextValue = "";
-            ((StiAggregateFunctionService)Text72_Sum).Init();
-            ((StiSimpleText)Text72).TextValue = "";
-            ((StiAggregateFunctionService)Text74_Sum1).Init();
-            ((StiSimpleText)Text74).TextValue = "";
-            ((StiAggregateFunctionService)Text74_Sum2).Init();
-            ((StiSimpleText)Text74).TextValue = "";
+            Text71_Sum.Init();
+            Text71.TextValue = "";
+            Text72_Sum.Init();
+            Text72.TextValue = "";
+            Text74_Sum1.Init();
+            Text74.TextValue = "";
+            Text74_Sum2.Init();
+            Text74.TextValue = "";
 	if ( ( ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("debe")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() - ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("saldo_docto")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() ) >= 0 )
 	{
 		Datasp_conAnalisisCtaCte.Condition = "{sp_conAnalisisCtaCte.glosa_linea} != \"APERTURA CUENTA\"";
@@ -206,25 +206,25 @@ namespace Reports
 /// </summary>
         public void GroupHeaderBand20__EndRender(object sender, System.EventArgs e)
         {
-            ((StiSimpleText)Text118).SetText(new StiGetValue(this.Text118_GetValue_End));
-            ((StiSimpleText)Text119).SetText(new StiGetValue(this.Text119_GetValue_End));
-            ((StiSimpleText)Text117).SetText(new StiGetValue(this.Text117_GetValue_End));
+            Text118.SetText(new StiGetValue(this.Text118_GetValue_End));
+            Text119.SetText(new StiGetValue(this.Text119_GetValue_End));
+            Text117.SetText(new StiGetValue(this.Text117_GetValue_End));
 	GroupFooterBand20.Condition = "{ctacte1} != {ctacte2} and {conAnalisisCtaCteTotDocDec.sp_conAnalisisCtaCte.glosa_linea} != \"APERTURA CUENTA\"";
         }
         
         public void GroupHeaderBand18__EndRender(object sender, System.EventArgs e)
         {
-            ((StiSimpleText)Text170).SetText(new StiGetValue(this.Text170_GetValue_End));
-            ((StiSimpleText)Text180).SetText(new StiGetValue(this.Text180_GetValue_End));
-            ((StiSimpleText)Text179).SetText(new StiGetValue(this.Text179_GetValue_End));
+            Text170.SetText(new StiGetValue(this.Text170_GetValue_End));
+            Text180.SetText(new StiGetValue(this.Text180_GetValue_End));
+            Text179.SetText(new StiGetValue(this.Text179_GetValue_End));
 	GroupFooterBand18.Condition = "{ctacte1} != {ctacte2} and {conAnalisisCtaCteTotDocDec.sp_conAnalisisCtaCte.glosa_linea} != \"APERTURA CUENTA\"";
         }
         
         public void GroupHeaderBand17__EndRender(object sender, System.EventArgs e)
         {
-            ((StiSimpleText)Text125).SetText(new StiGetValue(this.Text125_GetValue_End));
-            ((StiSimpleText)Text127).SetText(new StiGetValue(this.Text127_GetValue_End));
-            ((StiSimpleText)Text126).SetText(new StiGetValue(this.Text126_GetValue_End));
+            Text125.SetText(new StiGetValue(this.Text125_GetValue_End));
+            Text127.SetText(new StiGetValue(this.Text127_GetValue_End));
+            Text126.SetText(new StiGetValue(this.Text126_GetValue_End));
 	GroupFooterBand17.Condition = "{ctacte1} != {ctacte2} and  {conAnalisisCtaCteTotDocDec.sp_conAnalisisCtaCte.glosa_linea} != \"APERTURA CUENTA\"";
         }
         
@@ -234,9 +234,9 @@ namespace Reports
 /// </summary>
         public void DataBand5__EndRender(object sender, System.EventArgs e)
         {
-            ((StiSimpleText)Text140).SetText(new StiGetValue(this.Text140_GetValue_End));
-            ((StiSimpleText)Text150).SetText(new StiGetValue(this.Text150_GetValue_End));
-            ((StiSimpleText)Text141).SetText(new StiGetValue(this.Text141_GetValue_End));
+            Text140.SetText(new StiGetValue(this.Text140_GetValue_End));
+            Text150.SetText(new StiGetValue(this.Text150_GetValue_End));
+            Text141.SetText(new StiGetValue(this.Text141_GetValue_End));
 	DataBand5.Condition = "";
         }
         
@@ -246,69 +246,69 @@ namespace Reports
 /// </summary>
         public void GroupHeaderBand10__EndRender(object sender, System.EventArgs e)
         {
-            ((StiSimpleText)Text160).SetText(new StiGetValue(this.Text160_GetValue_End));
-            ((StiSimpleText)Text176).SetText(new StiGetValue(this.Text176_GetValue_End));
-            ((StiSimpleText)Text161).SetText(new StiGetValue(this.Text161_GetValue_End));
+            Text160.SetText(new StiGetValue(this.Text160_GetValue_End));
+            Text176.SetText(new StiGetValue(this.Text176_GetValue_End));
+            Text161.SetText(new StiGetValue(this.Text161_GetValue_End));
 	GroupFooterBand10.Condition = "{nomcte1} != {nomcte2}and {conAnalisisCtaCteTotDocDec.sp_conAnalisisCtaCte.glosa_linea} != \"APERTURA CUENTA\"";
         }
         
         public void GroupHeaderBand9__EndRender(object sender, System.EventArgs e)
         {
-            ((StiSimpleText)Text164).SetText(new StiGetValue(this.Text164_GetValue_End));
-            ((StiSimpleText)Text177).SetText(new StiGetValue(this.Text177_GetValue_End));
-            ((StiSimpleText)Text165).SetText(new StiGetValue(this.Text165_GetValue_End));
+            Text164.SetText(new StiGetValue(this.Text164_GetValue_End));
+            Text177.SetText(new StiGetValue(this.Text177_GetValue_End));
+            Text165.SetText(new StiGetValue(this.Text165_GetValue_End));
 	GroupFooterBand9.Condition = "{nomcte1} != {nomcte2} and {conAnalisisCtaCteTotDocDec.sp_conAnalisisCtaCte.glosa_linea} != \"APERTURA CUENTA\"";
         }
         
         public void DataBand1__EndRender(object sender, System.EventArgs e)
         {
-            ((StiSimpleText)Text168).SetText(new StiGetValue(this.Text168_GetValue_End));
-            ((StiSimpleText)Text178).SetText(new StiGetValue(this.Text178_GetValue_End));
-            ((StiSimpleText)Text169).SetText(new StiGetValue(this.Text169_GetValue_End));
+            Text168.SetText(new StiGetValue(this.Text168_GetValue_End));
+            Text178.SetText(new StiGetValue(this.Text178_GetValue_End));
+            Text169.SetText(new StiGetValue(this.Text169_GetValue_End));
 	DataBand1.Condition = "";
         }
         
 /// <summary>
-/// Unlike the other EndRender handlers, this one keeps the footer matching opening-account lines
-/// after the header renders.
+/// Like GroupHeaderBand3__EndRender, and unlike the other EndRender handlers, this one keeps the
+/// footer matching opening-account lines after the header renders.
 /// </summary>
         public void GroupHeaderBand4__EndRender(object sender, System.EventArgs e)
         {
-            ((StiSimpleText)Text62).SetText(new StiGetValue(this.Text62_GetValue_End));
-            ((StiSimpleText)Text60).SetText(new StiGetValue(this.Text60_GetValue_End));
-            ((StiSimpleText)Text61).SetText(new StiGetValue(this.Text61_GetValue_End));
+            Text62.SetText(new StiGetValue(this.Text62_GetValue_End));
+            Text60.SetText(new StiGetValue(this.Text60_GetValue_End));
+            Text61.SetText(new StiGetValue(this.Text61_GetValue_End));
 	GroupFooterBand4.Condition = "{{conAnalisisCtaCteTotDocDec.sp_conAnalisisCtaCte.glosa_linea} = \"APERTURA CUENTA\"";
         }
         
         public void GroupHeaderBand3__EndRender(object sender, System.EventArgs e)
         {
-            ((StiSimpleText)Text129).SetText(new StiGetValue(this.Text129_GetValue_End));
-            ((StiSimpleText)Text131).SetText(new StiGetValue(this.Text131_GetValue_End));
-            ((StiSimpleText)Text130).SetText(new StiGetValue(this.Text130_GetValue_End));
+            Text129.SetText(new StiGetValue(this.Text129_GetValue_End));
+            Text131.SetText(new StiGetValue(this.Text131_GetValue_End));
+            Text130.SetText(new StiGetValue(this.Text130_GetValue_End));
 	GroupFooterBand3.Condition = "{{conAnalisisCtaCteTotDocDec.sp_conAnalisisCtaCte.glosa_linea} = \"APERTURA CUENTA\"";
         }
         
         public void DataBand2__EndRender(object sender, System.EventArgs e)
         {
-            ((StiSimpleText)Text67).SetText(new StiGetValue(this.Text67_GetValue_End));
-            ((StiSimpleText)Text69).SetText(new StiGetValue(this.Text69_GetValue_End));
-            ((StiSimpleText)Text68).SetText(new StiGetValue(this.Text68_GetValue_End));
+            Text67.SetText(new StiGetValue(this.Text67_GetValue_End));
+            Text69.SetText(new StiGetValue(this.Text69_GetValue_End));
+            Text68.SetText(new StiGetValue(this.Text68_GetValue_End));
 	DataBand2.Condition = "";
         }
         
         public void GroupHeaderBand2__EndRender(object sender, System.EventArgs e)
         {
-            ((StiSimpleText)Text53).SetText(new StiGetValue(this.Text53_GetValue_End));
-            ((StiSimpleText)Text55).SetText(new StiGetValue(this.Text55_GetValue_End));
-            ((StiSimpleText)Text54).SetText(new StiGetValue(this.Text54_GetValue_End));
+            Text53.SetText(new StiGetValue(this.Text53_GetValue_End));
+            Text55.SetText(new StiGetValue(this.Text55_GetValue_End));
+            Text54.SetText(new StiGetValue(this.Text54_GetValue_End));
 	GroupFooterBand2.Condition = "{ctacte1} != {ctacte2} and {conAnalisisCtaCteTotDocDec.sp_conAnalisisCtaCte.glosa_linea} != \"APERTURA CUENTA\"";
         }
         
         public void GroupHeaderBand1__EndRender(object sender, System.EventArgs e)
         {
-            ((StiSimpleText)Text31).SetText(new StiGetValue(this.Text31_GetValue_End));
-            ((StiSimpleText)Text33).SetText(new StiGetValue(this.Text33_GetValue_End));
-            ((StiSimpleText)Text32).SetText(new StiGetValue(this.Text32_GetValue_End));
+            Text31.SetText(new StiGetValue(this.Text31_GetValue_End));
+            Text33.SetText(new StiGetValue(this.Text33_GetValue_End));
+            Text32.SetText(new StiGetValue(this.Text32_GetValue_End));
 	GroupFooterBand1.Condition = "{ctacte1} != {ctacte2} and {conAnalisisCtaCteTotDocDec.sp_conAnalisisCtaCte.glosa_linea} != \"APERTURA CUENTA\"";
         }
         
@@ -320,9 +320,9 @@ namespace Reports
 /// </summary>
         public void Datasp_conAnalisisCtaCte__EndRender(object sender, System.EventArgs e)
         {
-            ((StiSimpleText)Text71).SetText(new StiGetValue(this.Text71_GetValue_End));
-            ((StiSimpleText)Text74).SetText(new StiGetValue(this.Text74_GetValue_End));
-            ((StiSimpleText)Text72).SetText(new StiGetValue(this.Text72_GetValue_End));
+            Text71.SetText(new StiGetValue(this.Text71_GetValue_End));
+            Text74.SetText(new StiGetValue(this.Text74_GetValue_End));
+            Text72.SetText(new StiGetValue(this.Text72_GetValue_End));
 	Datasp_conAnalisisCtaCte.Condition = "";
         }
         
@@ -334,12 +334,12 @@ namespace Reports
         /// </summary>
         public void GroupHeaderBand18__Rendering(object sender, System.EventArgs e)
         {
-            ((StiAggregateFunctionService)Text118_Sum).CalcItem(this.sp_conAnalisisCtaCte.haber);
-            ((StiAggregateFunctionService)Text119_Sum).CalcItem(this.sp_conAnalisisCtaCte.debe);
-            ((StiAggregateFunctionService)Text170_Sum).CalcItem(this.sp_conAnalisisCtaCte.debe);
-            ((StiAggregateFunctionService)Text179_Sum).CalcItem(this.sp_conAnalisisCtaCte.haber);
-            ((StiAggregateFunctionService)Text180_Sum1).CalcItem(this.sp_conAnalisisCtaCte.debe);
-            ((StiAggregateFunctionService)Text180_Sum2).CalcItem(this.sp_conAnalisisCtaCte.haber);
+            Text118_Sum.CalcItem(this.sp_conAnalisisCtaCte.haber);
+            Text119_Sum.CalcItem(this.sp_conAnalisisCtaCte.debe);
+            Text170_Sum.CalcItem(this.sp_conAnalisisCtaCte.debe);
+            Text179_Sum.CalcItem(this.sp_conAnalisisCtaCte.haber);
+            Text180_Sum1.CalcItem(this.sp_conAnalisisCtaCte.debe);
+            Text180_Sum2.CalcItem(this.sp_conAnalisisCtaCte.haber);
 	if ( ( ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("debe")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() - ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("saldo_docto")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() ) >= 0 )
 	{
 			GroupFooterBand18.Print(true);
@@ -356,10 +356,10 @@ namespace Reports
 /// </summary>
         public void GroupHeaderBand20__Rendering(object sender, System.EventArgs e)
         {
-            ((StiAggregateFunctionService)Text117_Sum1).CalcItem(this.sp_conAnalisisCtaCte.debe);
-            ((StiAggregateFunctionService)Text117_Sum2).CalcItem(this.sp_conAnalisisCtaCte.haber);
-            ((StiAggregateFunctionService)Text125_Sum).CalcItem(this.sp_conAnalisisCtaCte.debe);
-            ((StiAggregateFunctionService)Text126_Sum).CalcItem(this.sp_conAnalisisCtaCte.haber);
+            Text117_Sum1.CalcItem(this.sp_conAnalisisCtaCte.debe);
+            Text117_Sum2.CalcItem(this.sp_conAnalisisCtaCte.haber);
+            Text125_Sum.CalcItem(this.sp_conAnalisisCtaCte.debe);
+            Text126_Sum.CalcItem(this.sp_conAnalisisCtaCte.haber);
 	if ( ( ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("debe")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() - ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("saldo_docto")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() ) >= 0 )
 	{
 			GroupFooterBand20.Print(true);
@@ -369,8 +369,8 @@ namespace Reports
         
         public void GroupHeaderBand17__Rendering(object sender, System.EventArgs e)
         {
-            ((StiAggregateFunctionService)Text127_Sum1).CalcItem(this.sp_conAnalisisCtaCte.debe);
-            ((StiAggregateFunctionService)Text127_Sum2).CalcItem(this.sp_conAnalisisCtaCte.haber);
+            Text127_Sum1.CalcItem(this.sp_conAnalisisCtaCte.debe);
+            Text127_Sum2.CalcItem(this.sp_conAnalisisCtaCte.haber);
 	if ( ( ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("debe")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() - ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("saldo_docto")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() ) >= 0 )
 	{
 			GroupFooterBand17.Print(true);
@@ -384,10 +384,10 @@ namespace Reports
 /// </summary>
         public void DataBand5__Rendering(object sender, System.EventArgs e)
         {
-            ((StiAggregateFunctionService)Text140_Sum).CalcItem(this.sp_conAnalisisCtaCte.debe);
-            ((StiAggregateFunctionService)Text141_Sum).CalcItem(this.sp_conAnalisisCtaCte.haber);
-            ((StiAggregateFunctionService)Text150_Sum1).CalcItem(this.sp_conAnalisisCtaCte.debe);
-            ((StiAggregateFunctionService)Text150_Sum2).CalcItem(this.sp_conAnalisisCtaCte.haber);
+            Text140_Sum.CalcItem(this.sp_conAnalisisCtaCte.debe);
+            Text141_Sum.CalcItem(this.sp_conAnalisisCtaCte.haber);
+            Text150_Sum1.CalcItem(this.sp_conAnalisisCtaCte.debe);
+            Text150_Sum2.CalcItem(this.sp_conAnalisisCtaCte.haber);
 	if (( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("debe")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() - ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("saldo_docto")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() >= 0)
 	{
 		((Stimulsoft.Report.Components.StiBand)sender).Condition = "{conAnalisisCtaCteTotDocDec.sp_conAnalisisCtaCte.glosa_linea} != \"APERTURA CUENTA\"";
@@ -396,10 +396,10 @@ namespace Reports
         
         public void GroupHeaderBand10__Rendering(object sender, System.EventArgs e)
         {
-            ((StiAggregateFunctionService)Text160_Sum).CalcItem(this.sp_conAnalisisCtaCte.debe);
-            ((StiAggregateFunctionService)Text161_Sum).CalcItem(this.sp_conAnalisisCtaCte.haber);
-            ((StiAggregateFunctionService)Text176_Sum1).CalcItem(this.sp_conAnalisisCtaCte.debe);
-            ((StiAggregateFunctionService)Text176_Sum2).CalcItem(this.sp_conAnalisisCtaCte.haber);
+            Text160_Sum.CalcItem(this.sp_conAnalisisCtaCte.debe);
+            Text161_Sum.CalcItem(this.sp_conAnalisisCtaCte.haber);
+            Text176_Sum1.CalcItem(this.sp_conAnalisisCtaCte.debe);
+            Text176_Sum2.CalcItem(this.sp_conAnalisisCtaCte.haber);
 	if ( ( ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("debe")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() - ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("saldo_docto")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() ) >= 0 )
 	{
 			GroupFooterBand10.Print(true);
@@ -413,10 +413,10 @@ namespace Reports
         /// </summary>
         public void GroupHeaderBand9__Rendering(object sender, System.EventArgs e)
         {
-            ((StiAggregateFunctionService)Text164_Sum).CalcItem(this.sp_conAnalisisCtaCte.debe);
-            ((StiAggregateFunctionService)Text165_Sum).CalcItem(this.sp_conAnalisisCtaCte.haber);
-            ((StiAggregateFunctionService)Text177_Sum1).CalcItem(this.sp_conAnalisisCtaCte.debe);
-            ((StiAggregateFunctionService)Text177_Sum2).CalcItem(this.sp_conAnalisisCtaCte.haber);
+            Text164_Sum.CalcItem(this.sp_conAnalisisCtaCte.debe);
+            Text165_Sum.CalcItem(this.sp_conAnalisisCtaCte.haber);
+            Text177_Sum1.CalcItem(this.sp_conAnalisisCtaCte.debe);
+            Text177_Sum2.CalcItem(this.sp_conAnalisisCtaCte.haber);
 	if ( ( ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("debe")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() - ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("saldo_docto")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() ) >= 0 )
 	{
 			GroupFooterBand9.Print(true);
@@ -430,10 +430,10 @@ namespace Reports
 /// </summary>
         public void DataBand1__Rendering(object sender, System.EventArgs e)
         {
-            ((StiAggregateFunctionService)Text168_Sum).CalcItem(this.sp_conAnalisisCtaCte.debe);
-            ((StiAggregateFunctionService)Text169_Sum).CalcItem(this.sp_conAnalisisCtaCte.haber);
-            ((StiAggregateFunctionService)Text178_Sum1).CalcItem(this.sp_conAnalisisCtaCte.debe);
-            ((StiAggregateFunctionService)Text178_Sum2).CalcItem(this.sp_conAnalisisCtaCte.haber);
+            Text168_Sum.CalcItem(this.sp_conAnalisisCtaCte.debe);
+            Text169_Sum.CalcItem(this.sp_conAnalisisCtaCte.haber);
+            Text178_Sum1.CalcItem(this.sp_conAnalisisCtaCte.debe);
+            Text178_Sum2.CalcItem(this.sp_conAnalisisCtaCte.haber);
 	if (( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("debe")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() - ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("saldo_docto")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() >= 0)
 	{
 		((Stimulsoft.Report.Components.StiBand)sender).Condition = "{sp_conAnalisisCtaCte.glosa_linea} != \"APERTURA CUENTA\"";
@@ -447,10 +447,10 @@ namespace Reports
 /// </summary>
         public void GroupHeaderBand4__Rendering(object sender, System.EventArgs e)
         {
-            ((StiAggregateFunctionService)Text62_Sum1).CalcItem(this.sp_conAnalisisCtaCte.debe);
-            ((StiAggregateFunctionService)Text62_Sum2).CalcItem(this.sp_conAnalisisCtaCte.haber);
-            ((StiAggregateFunctionService)Text61_Sum).CalcItem(this.sp_conAnalisisCtaCte.haber);
-            ((StiAggregateFunctionService)Text60_Sum).CalcItem(this.sp_conAnalisisCtaCte.debe);
+            Text62_Sum1.CalcItem(this.sp_conAnalisisCtaCte.debe);
+            Text62_Sum2.CalcItem(this.sp_conAnalisisCtaCte.haber);
+            Text61_Sum.CalcItem(this.sp_conAnalisisCtaCte.haber);
+            Text60_Sum.CalcItem(this.sp_conAnalisisCtaCte.debe);
 	if ( ( ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("debe")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() - ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("saldo_docto")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() )>0 )
 	{
 			GroupFooterBand4.Print(true);
@@ -463,10 +463,10 @@ namespace Reports
 /// </summary>
         public void GroupHeaderBand3__Rendering(object sender, System.EventArgs e)
         {
-            ((StiAggregateFunctionService)Text129_Sum).CalcItem(this.sp_conAnalisisCtaCte.debe);
-            ((StiAggregateFunctionService)Text130_Sum).CalcItem(this.sp_conAnalisisCtaCte.haber);
-            ((StiAggregateFunctionService)Text131_Sum1).CalcItem(this.sp_conAnalisisCtaCte.debe);
-            ((StiAggregateFunctionService)Text131_Sum2).CalcItem(this.sp_conAnalisisCtaCte.haber);
+            Text129_Sum.CalcItem(this.sp_conAnalisisCtaCte.debe);
+            Text130_Sum.CalcItem(this.sp_conAnalisisCtaCte.haber);
+            Text131_Sum1.CalcItem(this.sp_conAnalisisCtaCte.debe);
+            Text131_Sum2.CalcItem(this.sp_conAnalisisCtaCte.haber);
 	if ( ( ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("debe")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() - ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("saldo_docto")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() )> 0 )
 	{
 			GroupFooterBand3.Print(true);
@@ -480,10 +480,10 @@ namespace Reports
 /// </summary>
         public void DataBand2__Rendering(object sender, System.EventArgs e)
         {
-            ((StiAggregateFunctionService)Text67_Sum).CalcItem(this.sp_conAnalisisCtaCte.debe);
-            ((StiAggregateFunctionService)Text68_Sum).CalcItem(this.sp_conAnalisisCtaCte.haber);
-            ((StiAggregateFunctionService)Text69_Sum1).CalcItem(this.sp_conAnalisisCtaCte.debe);
-            ((StiAggregateFunctionService)Text69_Sum2).CalcItem(this.sp_conAnalisisCtaCte.haber);
+            Text67_Sum.CalcItem(this.sp_conAnalisisCtaCte.debe);
+            Text68_Sum.CalcItem(this.sp_conAnalisisCtaCte.haber);
+            Text69_Sum1.CalcItem(this.sp_conAnalisisCtaCte.debe);
+            Text69_Sum2.CalcItem(this.sp_conAnalisisCtaCte.haber);
 	if (( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("debe")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() - ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("saldo_docto")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() >= 0)
 	{
 		((Stimulsoft.Report.Components.StiBand)sender).Condition = "{conAnalisisCtaCteTotDocDec.sp_conAnalisisCtaCte.glosa_linea} != \"APERTURA CUENTA\"";
@@ -497,12 +497,12 @@ namespace Reports
         /// </summary>
         public void GroupHeaderBand1__Rendering(object sender, System.EventArgs e)
         {
-            ((StiAggregateFunctionService)Text53_Sum).CalcItem(this.sp_conAnalisisCtaCte.debe);
-            ((StiAggregateFunctionService)Text54_Sum).CalcItem(this.sp_conAnalisisCtaCte.haber);
-            ((StiAggregateFunctionService)Text31_Sum).CalcItem(this.sp_conAnalisisCtaCte.debe);
-            ((StiAggregateFunctionService)Text32_Sum).CalcItem(this.sp_conAnalisisCtaCte.haber);
-            ((StiAggregateFunctionService)Text33_Sum1).CalcItem(this.sp_conAnalisisCtaCte.debe);
-            ((StiAggregateFunctionService)Text33_Sum2).CalcItem(this.sp_conAnalisisCtaCte.haber);
+            Text53_Sum.CalcItem(this.sp_conAnalisisCtaCte.debe);
+            Text54_Sum.CalcItem(this.sp_conAnalisisCtaCte.haber);
+            Text31_Sum.CalcItem(this.sp_conAnalisisCtaCte.debe);
+            Text32_Sum.CalcItem(this.sp_conAnalisisCtaCte.haber);
+            Text33_Sum1.CalcItem(this.sp_conAnalisisCtaCte.debe);
+            Text33_Sum2.CalcItem(this.sp_conAnalisisCtaCte.haber);
 	if ( ( ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("debe")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() - ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("saldo_docto")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() ) >= 0 )
 	{
 			GroupFooterBand1.Print(true);
@@ -516,8 +516,8 @@ namespace Reports
         /// </summary>
         public void GroupHeaderBand2__Rendering(object sender, System.EventArgs e)
         {
-            ((StiAggregateFunctionService)Text55_Sum1).CalcItem(this.sp_conAnalisisCtaCte.debe);
-            ((StiAggregateFunctionService)Text55_Sum2).CalcItem(this.sp_conAnalisisCtaCte.haber);
+            Text55_Sum1.CalcItem(this.sp_conAnalisisCtaCte.debe);
+            Text55_Sum2.CalcItem(this.sp_conAnalisisCtaCte.haber);
 	if ( ( ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("debe")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() - ( (Stimulsoft.Report.Dictionary.StiDataColumn)(sp_conAnalisisCtaCte.Columns.GetByName("saldo_docto")) ).GetTotal(interactionGroupName: "ctacte").ToDecimal() ) >= 0 )
 	{
 			GroupFooterBand2.Print(true);
@@ -531,10 +531,10 @@ namespace Reports
 /// </summary>
         public void Datasp_conAnalisisCtaCte__Rendering(object sender, System.EventArgs e)
         {
-            ((StiAggregateFunctionService)Text71_Sum).CalcItem(this.sp_conAnalisisCtaCte.debe);
-            ((StiAggregateFunctionService)Text72_Sum).CalcItem(this.sp_conAnalisisCtaCte.haber);
-            ((StiAggregateFunctionService)Text74_Sum1).CalcItem(this.sp_conAnalisisCtaCte.debe);
-            ((StiAggregateFunctionService)Text74_Sum2).CalcItem(this.sp_conAnalisisCtaCte.haber);
+            Text71_Sum.CalcItem(this.sp_conAnalisisCtaCte.debe);
+            Text72_Sum.CalcItem(this.sp_conAnalisisCtaCte.haber);
+            Text74_Sum1.CalcItem(this.sp_conAnalisisCtaCte.debe);
+            Text74_Sum2.CalcItem(this.sp_conAnalisisCtaCte.haber);
 	if ((sp_conAnalisisCtaCte.Columns.GetByName("debe").GetTotal(interactionGroupName: "ctacte").ToDecimal() - sp_conAnalisisCtaCte.Columns.GetByName("saldo_docto").GetTotal(interactionGroupName: "ctacte").ToDecimal()) >= 0)
 	{
 		Datasp_conAnalisisCtaCte.Condition = "{sp_conAnalisisCtaCte.glosa_linea} != \"APERTURA CUENTA\"";
@@ -542,17 +542,17 @@ namespace Reports
         }
         
         /// <summary>
-        /// Four summary texts are filled once, after the last band, from their _End getters.
-/// Runs after the whole report has rendered. It sets fixed title fonts: 16.25 pt bold italic for
-/// RepTipoTitulo and 13.8 pt bold for the page heading texts. The fonts are assigned again on each
-/// run, so any size set earlier is overwritten.
+        /// Four page-number texts are filled once, after the last band, from their _End getters.
+/// Runs after the whole report has rendered. It sets fixed fonts: 16.25 pt bold italic for
+/// RepTipoTitulo and 13.8 pt bold for Text63, Text44, Text38, Text37, Text28, Text17 and Text13.
+/// The fonts are assigned again on each run, so any size set earlier is overwritten.
 /// </summary>
         public void ReportWordsToEnd__EndRender(object sender, System.EventArgs e)
         {
-            ((StiSimpleText)Text86).SetText(new StiGetValue(this.Text86_GetValue_End));
-            ((StiSimpleText)Text101).SetText(new StiGetValue(this.Text101_GetValue_End));
-            ((StiSimpleText)Text154).SetText(new StiGetValue(this.Text154_GetValue_End));
-            ((StiSimpleText)Text78).SetText(new StiGetValue(this.Text78_GetValue_End));
+            Text86.SetText(new StiGetValue(this.Text86_GetValue_End));
+            Text101.SetText(new StiGetValue(this.Text101_GetValue_End));
+            Text154.SetText(new StiGetValue(this.Text154_GetValue_End));
+            Text78.SetText(new StiGetValue(this.Text78_GetValue_End));
 	RepTipoTitulo.Font = new System.Drawing.Font("Arial", 16.25f, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic))));
 	Text63.Font = new System.Drawing.Font("Arial", 13.8f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 	Text44.Font = new System.Drawing.Font("Arial", 13.8f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));

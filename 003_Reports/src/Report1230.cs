@@ -12,8 +12,8 @@ namespace Reports
     public partial class Report : StiReport
     {
         /// <summary>
-        /// FECINI and FECFIN mark the start and end of the date range. In the code shown, they are
-        /// only printed in the header. They are not compared to each other.
+        /// FECINI and FECFIN mark the start and end of the date range. They are passed to the
+        /// stored procedure and printed in the page headers. They are not compared to each other.
         /// </summary>
         public DateTime FECINI;
         public DateTime FECFIN;
@@ -363,7 +363,7 @@ namespace Reports
 
         /// <summary>
         /// InitializeComponent builds the pages, bands, texts and data sources that every handler
-        /// below reads. It must run before any handler is used.
+        /// of the class reads. It must run before any handler is used.
         /// </summary>
         public Report()
         {
