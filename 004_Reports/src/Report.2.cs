@@ -19,8 +19,8 @@ namespace Reports
     {
         public void GroupHeaderBand4__Rendering(object sender, System.EventArgs e)
         {
-			// Each rendering of this group header feeds the current row's debe and haber into four
-			// totals, so a column is counted once per header rendered, not once per data row.
+			// Runs for every data row of the counterparty group and feeds the row's debe and haber
+			// into the four sums of the counterparty totals, so each row is counted once.
 			Text62_Sum1.CalcItem(this.sp_conAnalisisCtaCte.debe);
 			Text62_Sum2.CalcItem(this.sp_conAnalisisCtaCte.haber);
 			Text61_Sum.CalcItem(this.sp_conAnalisisCtaCte.haber);
@@ -65,13 +65,13 @@ namespace Reports
 			Text74_Sum2.CalcItem(this.sp_conAnalisisCtaCte.haber);
         }
         /// <summary>
-        /// Runs once rendering has finished, so the totals accumulated by the band handlers are
-        /// complete before these four text fields take their final values.
+        /// Runs once rendering has finished, so TotalPageCount is final before these four
+        /// "Página n de m" footers take their final values.
         /// </summary>
         public void ReportWordsToEnd__EndRender(object sender, System.EventArgs e)
         {
             // SetText swaps in the end-of-report value getters; called earlier, these fields would
-            // show partial figures.
+            // not know the total page count yet.
             this.Text189.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text189_GetValue_End));
             this.Text101.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text101_GetValue_End));
             this.Text154.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text154_GetValue_End));

@@ -6,8 +6,9 @@ using Stimulsoft.Report.Components;
 namespace Reports
 {
     /// <summary>
-    /// The cells of the two by-account layouts, PorCuentaVertical and Por_Cuenta: groups by account,
-    /// counterparty and document, and one line per movement. Each cell is the same column as on the
+    /// The cells of the two by-account layouts, PorCuentaVertical (from its counterparty group on;
+    /// the rest is in Report.cs) and Por_Cuenta: groups by account, counterparty and document, and
+    /// one line per movement. Each cell is the same column as on the
     /// by-counterparty pages PorRutVertical and PorRut.
     /// </summary>
     public partial class Report : Stimulsoft.Report.StiReport

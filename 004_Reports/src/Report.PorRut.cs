@@ -35,8 +35,8 @@ namespace Reports
         }
         public void Text4__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            // This builds the same filter-range line as Text5, for the second header. Both must be
-            // changed together to stay consistent.
+            // This builds the same filter-range line as Text180, Text73 and Text5 on the other three
+            // page headers. All four must be changed together to stay consistent.
             e.Value = this.Text4.TextFormat.Format(this.CheckExcelValue(sender, "FECHA:" + this.Format("{0:dd.MM.yyyy}", this.FECINI) + "  al " + this.Format("{0:dd.MM.yyyy}", this.FECFIN) + "    " + this.identificadorEmp + ": " + this.RUTINI + " Hasta " + this.RUTFIN));
         }
         /// <summary>
@@ -439,14 +439,14 @@ namespace Reports
         /// </summary>
         public void GroupHeaderBand2__BeginRender(object sender, System.EventArgs e)
         {
-            ((StiAggregateFunctionService)Text53_Sum).Init();
-            ((StiSimpleText)Text53).TextValue = "";
-            ((StiAggregateFunctionService)Text54_Sum).Init();
-            ((StiSimpleText)Text54).TextValue = "";
-            ((StiAggregateFunctionService)Text55_Sum1).Init();
-            ((StiSimpleText)Text55).TextValue = "";
-            ((StiAggregateFunctionService)Text55_Sum2).Init();
-            ((StiSimpleText)Text55).TextValue = "";
+            Text53_Sum.Init();
+            Text53.TextValue = "";
+            Text54_Sum.Init();
+            Text54.TextValue = "";
+            Text55_Sum1.Init();
+            Text55.TextValue = "";
+            Text55_Sum2.Init();
+            Text55.TextValue = "";
         }
         /// <summary>
         /// Clears the totals that GroupHeaderBand1__Rendering adds to and
@@ -454,14 +454,14 @@ namespace Reports
         /// </summary>
         public void GroupHeaderBand1__BeginRender(object sender, System.EventArgs e)
         {
-            ((StiAggregateFunctionService)Text31_Sum).Init();
-            ((StiSimpleText)Text31).TextValue = "";
-            ((StiAggregateFunctionService)Text32_Sum).Init();
-            ((StiSimpleText)Text32).TextValue = "";
-            ((StiAggregateFunctionService)Text33_Sum1).Init();
-            ((StiSimpleText)Text33).TextValue = "";
-            ((StiAggregateFunctionService)Text33_Sum2).Init();
-            ((StiSimpleText)Text33).TextValue = "";
+            Text31_Sum.Init();
+            Text31.TextValue = "";
+            Text32_Sum.Init();
+            Text32.TextValue = "";
+            Text33_Sum1.Init();
+            Text33.TextValue = "";
+            Text33_Sum2.Init();
+            Text33.TextValue = "";
         }
         /// <summary>
         /// Reset at the start of the data source, so the report-wide debit, credit and net (Text71,
@@ -469,26 +469,26 @@ namespace Reports
         /// </summary>
         public void Datasp_conAnalisisCtaCte__BeginRender(object sender, System.EventArgs e)
         {
-            ((StiAggregateFunctionService)Text71_Sum).Init();
-            ((StiSimpleText)Text71).TextValue = "";
-            ((StiAggregateFunctionService)Text72_Sum).Init();
-            ((StiSimpleText)Text72).TextValue = "";
-            ((StiAggregateFunctionService)Text74_Sum1).Init();
-            ((StiSimpleText)Text74).TextValue = "";
-            ((StiAggregateFunctionService)Text74_Sum2).Init();
-            ((StiSimpleText)Text74).TextValue = "";
+            Text71_Sum.Init();
+            Text71.TextValue = "";
+            Text72_Sum.Init();
+            Text72.TextValue = "";
+            Text74_Sum1.Init();
+            Text74.TextValue = "";
+            Text74_Sum2.Init();
+            Text74.TextValue = "";
         }
         public void GroupHeaderBand2__EndRender(object sender, System.EventArgs e)
         {
-            ((StiSimpleText)Text53).SetText(new StiGetValue(this.Text53_GetValue_End));
-            ((StiSimpleText)Text55).SetText(new StiGetValue(this.Text55_GetValue_End));
-            ((StiSimpleText)Text54).SetText(new StiGetValue(this.Text54_GetValue_End));
+            Text53.SetText(new StiGetValue(this.Text53_GetValue_End));
+            Text55.SetText(new StiGetValue(this.Text55_GetValue_End));
+            Text54.SetText(new StiGetValue(this.Text54_GetValue_End));
         }
         public void GroupHeaderBand1__EndRender(object sender, System.EventArgs e)
         {
-            ((StiSimpleText)Text31).SetText(new StiGetValue(this.Text31_GetValue_End));
-            ((StiSimpleText)Text33).SetText(new StiGetValue(this.Text33_GetValue_End));
-            ((StiSimpleText)Text32).SetText(new StiGetValue(this.Text32_GetValue_End));
+            Text31.SetText(new StiGetValue(this.Text31_GetValue_End));
+            Text33.SetText(new StiGetValue(this.Text33_GetValue_End));
+            Text32.SetText(new StiGetValue(this.Text32_GetValue_End));
         }
         /// <summary>
         /// Report-wide totals are filled in only after every row of the data source has been
@@ -496,9 +496,9 @@ namespace Reports
         /// </summary>
         public void Datasp_conAnalisisCtaCte__EndRender(object sender, System.EventArgs e)
         {
-            ((StiSimpleText)Text71).SetText(new StiGetValue(this.Text71_GetValue_End));
-            ((StiSimpleText)Text74).SetText(new StiGetValue(this.Text74_GetValue_End));
-            ((StiSimpleText)Text72).SetText(new StiGetValue(this.Text72_GetValue_End));
+            Text71.SetText(new StiGetValue(this.Text71_GetValue_End));
+            Text74.SetText(new StiGetValue(this.Text74_GetValue_End));
+            Text72.SetText(new StiGetValue(this.Text72_GetValue_End));
         }
     }
 }

@@ -428,14 +428,14 @@ namespace Reports
         /// </summary>
         public void GroupHeaderBand9__BeginRender(object sender, System.EventArgs e)
         {
-            ((StiAggregateFunctionService)Text164_Sum).Init();
-            ((StiSimpleText)Text164).TextValue = "";
-            ((StiAggregateFunctionService)Text165_Sum).Init();
-            ((StiSimpleText)Text165).TextValue = "";
-            ((StiAggregateFunctionService)Text177_Sum1).Init();
-            ((StiSimpleText)Text177).TextValue = "";
-            ((StiAggregateFunctionService)Text177_Sum2).Init();
-            ((StiSimpleText)Text177).TextValue = "";
+            Text164_Sum.Init();
+            Text164.TextValue = "";
+            Text165_Sum.Init();
+            Text165.TextValue = "";
+            Text177_Sum1.Init();
+            Text177.TextValue = "";
+            Text177_Sum2.Init();
+            Text177.TextValue = "";
         }
         /// <summary>
         /// Resets the report totals (ReportSummaryBand3) before the data band's first row. Text178
@@ -443,14 +443,14 @@ namespace Reports
         /// </summary>
         public void DataBand1__BeginRender(object sender, System.EventArgs e)
         {
-            ((StiAggregateFunctionService)Text168_Sum).Init();
-            ((StiSimpleText)Text168).TextValue = "";
-            ((StiAggregateFunctionService)Text169_Sum).Init();
-            ((StiSimpleText)Text169).TextValue = "";
-            ((StiAggregateFunctionService)Text178_Sum1).Init();
-            ((StiSimpleText)Text178).TextValue = "";
-            ((StiAggregateFunctionService)Text178_Sum2).Init();
-            ((StiSimpleText)Text178).TextValue = "";
+            Text168_Sum.Init();
+            Text168.TextValue = "";
+            Text169_Sum.Init();
+            Text169.TextValue = "";
+            Text178_Sum1.Init();
+            Text178.TextValue = "";
+            Text178_Sum2.Init();
+            Text178.TextValue = "";
         }
         public void GroupHeaderBand10__BeginRender(object sender, EventArgs e)
         {
@@ -465,28 +465,28 @@ namespace Reports
         }
         public void GroupHeaderBand10__EndRender(object sender, System.EventArgs e)
         {
-            ((StiSimpleText)Text160).SetText(new StiGetValue(this.Text160_GetValue_End));
-            ((StiSimpleText)Text176).SetText(new StiGetValue(this.Text176_GetValue_End));
-            ((StiSimpleText)Text161).SetText(new StiGetValue(this.Text161_GetValue_End));
+            Text160.SetText(new StiGetValue(this.Text160_GetValue_End));
+            Text176.SetText(new StiGetValue(this.Text176_GetValue_End));
+            Text161.SetText(new StiGetValue(this.Text161_GetValue_End));
         }
         public void GroupHeaderBand9__EndRender(object sender, System.EventArgs e)
         {
-            ((StiSimpleText)Text164).SetText(new StiGetValue(this.Text164_GetValue_End));
-            ((StiSimpleText)Text177).SetText(new StiGetValue(this.Text177_GetValue_End));
-            ((StiSimpleText)Text165).SetText(new StiGetValue(this.Text165_GetValue_End));
+            Text164.SetText(new StiGetValue(this.Text164_GetValue_End));
+            Text177.SetText(new StiGetValue(this.Text177_GetValue_End));
+            Text165.SetText(new StiGetValue(this.Text165_GetValue_End));
         }
         public void DataBand1__EndRender(object sender, System.EventArgs e)
         {
-            ((StiSimpleText)Text168).SetText(new StiGetValue(this.Text168_GetValue_End));
-            ((StiSimpleText)Text178).SetText(new StiGetValue(this.Text178_GetValue_End));
-            ((StiSimpleText)Text169).SetText(new StiGetValue(this.Text169_GetValue_End));
+            Text168.SetText(new StiGetValue(this.Text168_GetValue_End));
+            Text178.SetText(new StiGetValue(this.Text178_GetValue_End));
+            Text169.SetText(new StiGetValue(this.Text169_GetValue_End));
         }
         public void GroupHeaderBand10__Rendering(object sender, System.EventArgs e)
         {
-            ((StiAggregateFunctionService)Text160_Sum).CalcItem(this.sp_conAnalisisCtaCte.debe);
-            ((StiAggregateFunctionService)Text161_Sum).CalcItem(this.sp_conAnalisisCtaCte.haber);
-            ((StiAggregateFunctionService)Text176_Sum1).CalcItem(this.sp_conAnalisisCtaCte.debe);
-            ((StiAggregateFunctionService)Text176_Sum2).CalcItem(this.sp_conAnalisisCtaCte.haber);
+            Text160_Sum.CalcItem(this.sp_conAnalisisCtaCte.debe);
+            Text161_Sum.CalcItem(this.sp_conAnalisisCtaCte.haber);
+            Text176_Sum1.CalcItem(this.sp_conAnalisisCtaCte.debe);
+            Text176_Sum2.CalcItem(this.sp_conAnalisisCtaCte.haber);
         }
         /// <summary>
         /// Each rendered row adds its debe and haber once. Rows (debe 100, haber 30) and (50, 0)
@@ -494,17 +494,17 @@ namespace Reports
         /// </summary>
         public void GroupHeaderBand9__Rendering(object sender, System.EventArgs e)
         {
-            ((StiAggregateFunctionService)Text164_Sum).CalcItem(this.sp_conAnalisisCtaCte.debe);
-            ((StiAggregateFunctionService)Text165_Sum).CalcItem(this.sp_conAnalisisCtaCte.haber);
-            ((StiAggregateFunctionService)Text177_Sum1).CalcItem(this.sp_conAnalisisCtaCte.debe);
-            ((StiAggregateFunctionService)Text177_Sum2).CalcItem(this.sp_conAnalisisCtaCte.haber);
+            Text164_Sum.CalcItem(this.sp_conAnalisisCtaCte.debe);
+            Text165_Sum.CalcItem(this.sp_conAnalisisCtaCte.haber);
+            Text177_Sum1.CalcItem(this.sp_conAnalisisCtaCte.debe);
+            Text177_Sum2.CalcItem(this.sp_conAnalisisCtaCte.haber);
         }
         public void DataBand1__Rendering(object sender, System.EventArgs e)
         {
-            ((StiAggregateFunctionService)Text168_Sum).CalcItem(this.sp_conAnalisisCtaCte.debe);
-            ((StiAggregateFunctionService)Text169_Sum).CalcItem(this.sp_conAnalisisCtaCte.haber);
-            ((StiAggregateFunctionService)Text178_Sum1).CalcItem(this.sp_conAnalisisCtaCte.debe);
-            ((StiAggregateFunctionService)Text178_Sum2).CalcItem(this.sp_conAnalisisCtaCte.haber);
+            Text168_Sum.CalcItem(this.sp_conAnalisisCtaCte.debe);
+            Text169_Sum.CalcItem(this.sp_conAnalisisCtaCte.haber);
+            Text178_Sum1.CalcItem(this.sp_conAnalisisCtaCte.debe);
+            Text178_Sum2.CalcItem(this.sp_conAnalisisCtaCte.haber);
         }
     }
 }

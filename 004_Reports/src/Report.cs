@@ -105,8 +105,8 @@ namespace Reports
         public StiGroupFooterBand GroupFooterBand15;
         public StiText Text234;
         /// <summary>
-        /// Two sum services back one text. The text combines two summed values, which is typical of
-        /// a balance built from debit and credit totals.
+        /// Two sum services back one text: Text234 prints the counterparty's balance, the absolute
+        /// value of Text234_Sum1 (fed debe) minus Text234_Sum2 (fed haber).
         /// </summary>
         public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text234_Sum1;
         public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text234_Sum2;
@@ -471,7 +471,7 @@ namespace Reports
         public void Text183__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             // The N0 format prints the company ID with group separators and no decimals, and the
-            // check digit follows after " - ". For rutemp 12345678 and digemp "9", the text is
+            // check digit follows after " - ". For rutemp 12345678 and digemp "9", the text ends in
             // "12,345,678 - 9" under a culture whose group separator is a comma. The separator
             // follows the current culture.
             e.Value = ToString(sender, identificadorEmp, true) + ": " + ToString(sender, this.Format(@"{0:N0}", sp_Registro_Sel.rutemp), true) + " - " + ToString(sender, sp_Registro_Sel.digemp, true);
