@@ -73,8 +73,7 @@ namespace Reports
             {
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(183)), ((System.Byte)(117)), ((System.Byte)(64))));
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-                System.Drawing.Font newFontParam = new Font("Arial", 8f, FontStyle.Bold);
-                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, newFontParam, Stimulsoft.Report.Components.StiConditionPermissions.All);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f, FontStyle.Bold), Stimulsoft.Report.Components.StiConditionPermissions.All);
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = Stimulsoft.Base.Drawing.StiBorderSides.None;
                 ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
@@ -85,8 +84,7 @@ namespace Reports
                 {
                     ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(183)), ((System.Byte)(117)), ((System.Byte)(64))));
                     ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-                    System.Drawing.Font newFontParam = new Font("Arial", 8f, FontStyle.Bold);
-                    Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, newFontParam, Stimulsoft.Report.Components.StiConditionPermissions.All);
+                    Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f, FontStyle.Bold), Stimulsoft.Report.Components.StiConditionPermissions.All);
                     ((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
                     ((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = Stimulsoft.Base.Drawing.StiBorderSides.None;
                     ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
@@ -115,8 +113,7 @@ namespace Reports
             {
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(183)), ((System.Byte)(117)), ((System.Byte)(64))));
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-                System.Drawing.Font newFontParam = new Font("Arial", 8f, FontStyle.Bold);
-                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, newFontParam, Stimulsoft.Report.Components.StiConditionPermissions.All);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f, FontStyle.Bold), Stimulsoft.Report.Components.StiConditionPermissions.All);
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = Stimulsoft.Base.Drawing.StiBorderSides.None;
                 ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
@@ -127,8 +124,7 @@ namespace Reports
                 {
                     ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(183)), ((System.Byte)(117)), ((System.Byte)(64))));
                     ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-                    System.Drawing.Font newFontParam = new Font("Arial", 8f, FontStyle.Bold);
-                    Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, newFontParam, Stimulsoft.Report.Components.StiConditionPermissions.All);
+                    Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f, FontStyle.Bold), Stimulsoft.Report.Components.StiConditionPermissions.All);
                     ((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
                     ((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = Stimulsoft.Base.Drawing.StiBorderSides.None;
                     ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
@@ -144,7 +140,7 @@ namespace Reports
 
         public string Text9_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return "FOLIO: " + ToString(sender, ((decimal)(((decimal)(desde + (decimal)(PageNumber))) - 1)), true);
+            return "FOLIO: " + ToString(sender, desde + PageNumber - 1, true);
         }
 
         private void Text32_Conditions(object sender, System.EventArgs e)
@@ -153,8 +149,7 @@ namespace Reports
             {
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(183)), ((System.Byte)(117)), ((System.Byte)(64))));
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-                System.Drawing.Font newFontParam = new Font("Arial", 8f, FontStyle.Bold);
-                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, newFontParam, Stimulsoft.Report.Components.StiConditionPermissions.All);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f, FontStyle.Bold), Stimulsoft.Report.Components.StiConditionPermissions.All);
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = Stimulsoft.Base.Drawing.StiBorderSides.None;
                 ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
@@ -172,8 +167,7 @@ namespace Reports
             {
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(183)), ((System.Byte)(117)), ((System.Byte)(64))));
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-                System.Drawing.Font newFontParam = new Font("Arial", 8f, FontStyle.Bold);
-                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, newFontParam, Stimulsoft.Report.Components.StiConditionPermissions.All);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f, FontStyle.Bold), Stimulsoft.Report.Components.StiConditionPermissions.All);
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = Stimulsoft.Base.Drawing.StiBorderSides.None;
                 ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
@@ -191,8 +185,7 @@ namespace Reports
             {
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(183)), ((System.Byte)(117)), ((System.Byte)(64))));
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-                System.Drawing.Font newFontParam = new Font("Arial", 8f, FontStyle.Bold);
-                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, newFontParam, Stimulsoft.Report.Components.StiConditionPermissions.All);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f, FontStyle.Bold), Stimulsoft.Report.Components.StiConditionPermissions.All);
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = Stimulsoft.Base.Drawing.StiBorderSides.None;
                 ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
@@ -210,8 +203,7 @@ namespace Reports
             {
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(183)), ((System.Byte)(117)), ((System.Byte)(64))));
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-                System.Drawing.Font newFontParam = new Font("Arial", 8f, FontStyle.Bold);
-                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, newFontParam, Stimulsoft.Report.Components.StiConditionPermissions.All);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f, FontStyle.Bold), Stimulsoft.Report.Components.StiConditionPermissions.All);
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = Stimulsoft.Base.Drawing.StiBorderSides.None;
                 ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
@@ -229,8 +221,7 @@ namespace Reports
             {
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(183)), ((System.Byte)(117)), ((System.Byte)(64))));
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-                System.Drawing.Font newFontParam = new Font("Arial", 8f, FontStyle.Bold);
-                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, newFontParam, Stimulsoft.Report.Components.StiConditionPermissions.All);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f, FontStyle.Bold), Stimulsoft.Report.Components.StiConditionPermissions.All);
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = Stimulsoft.Base.Drawing.StiBorderSides.None;
                 ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
@@ -248,8 +239,7 @@ namespace Reports
             {
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(183)), ((System.Byte)(117)), ((System.Byte)(64))));
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-                System.Drawing.Font newFontParam = new Font("Arial", 8f, FontStyle.Bold);
-                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, newFontParam, Stimulsoft.Report.Components.StiConditionPermissions.All);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f, FontStyle.Bold), Stimulsoft.Report.Components.StiConditionPermissions.All);
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = Stimulsoft.Base.Drawing.StiBorderSides.None;
                 ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;

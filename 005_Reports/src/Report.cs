@@ -74,7 +74,7 @@ namespace Reports
             // The second-currency rate appears only when monedaAdicional == 1 and sigmon is not
             // empty. The rate is always formatted with es-CL rules whatever the machine's culture,
             // so 1234.5 prints as "1.234,50" after the symbol.
-            e.Value = ToString(sender, IIF(monedaAdicional == 1 && sp_ConLibro_Diario.sigmon != "", sp_ConLibro_Diario.sigmon + " " + sp_ConLibro_Diario.tasa_cambio.ToString("N2", (IFormatProvider) (new CultureInfo("es-CL"))), ""), true);
+            e.Value = ToString(sender, IIF(monedaAdicional == 1 && sp_ConLibro_Diario.sigmon != "", sp_ConLibro_Diario.sigmon + " " + sp_ConLibro_Diario.tasa_cambio.ToString("N2", new CultureInfo("es-CL")), ""), true);
         }
 
         public void Text18__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -85,8 +85,8 @@ namespace Reports
         public void Text20__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             // The "#%#" prefix together with StoreToPrinted defers the text. The real value is
-            // produced by Text20_GetValue_End once the voucher group is finished, because the sum
-            // is not known while the header is printing.
+            // produced by Text20_GetValue_End once the voucher group is finished, and is then
+            // written into the footer text printed for that group.
             e.Value = "#%#{Sum(GroupHeaderBand1,sp_ConLibro_Diario.Debitos)}";
             e.StoreToPrinted = true;
         }
@@ -205,12 +205,11 @@ namespace Reports
         {
             if (folio != 1)
             {
-                ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(183)), ((System.Byte)(117)), ((System.Byte)(64))));
-                ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
                 // Restyling applies to this component's own border copy before it is disabled. It
                 // uses Arial 8 bold, a transparent background and no border sides.
-                System.Drawing.Font newFontParam = new Font("Arial", 8f, FontStyle.Bold);
-                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, newFontParam, Stimulsoft.Report.Components.StiConditionPermissions.All);
+                ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(183)), ((System.Byte)(117)), ((System.Byte)(64))));
+                ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f, FontStyle.Bold), Stimulsoft.Report.Components.StiConditionPermissions.All);
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = Stimulsoft.Base.Drawing.StiBorderSides.None;
                 ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
@@ -223,8 +222,7 @@ namespace Reports
                 {
                     ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(183)), ((System.Byte)(117)), ((System.Byte)(64))));
                     ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-                    System.Drawing.Font newFontParam = new Font("Arial", 8f, FontStyle.Bold);
-                    Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, newFontParam, Stimulsoft.Report.Components.StiConditionPermissions.All);
+                    Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f, FontStyle.Bold), Stimulsoft.Report.Components.StiConditionPermissions.All);
                     ((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
                     ((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = Stimulsoft.Base.Drawing.StiBorderSides.None;
                     ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
@@ -255,8 +253,7 @@ namespace Reports
             {
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(183)), ((System.Byte)(117)), ((System.Byte)(64))));
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-                System.Drawing.Font newFontParam = new Font("Arial", 8f, FontStyle.Bold);
-                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, newFontParam, Stimulsoft.Report.Components.StiConditionPermissions.All);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f, FontStyle.Bold), Stimulsoft.Report.Components.StiConditionPermissions.All);
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = Stimulsoft.Base.Drawing.StiBorderSides.None;
                 ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
@@ -267,8 +264,7 @@ namespace Reports
                 {
                     ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(183)), ((System.Byte)(117)), ((System.Byte)(64))));
                     ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-                    System.Drawing.Font newFontParam = new Font("Arial", 8f, FontStyle.Bold);
-                    Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, newFontParam, Stimulsoft.Report.Components.StiConditionPermissions.All);
+                    Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f, FontStyle.Bold), Stimulsoft.Report.Components.StiConditionPermissions.All);
                     ((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
                     ((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = Stimulsoft.Base.Drawing.StiBorderSides.None;
                     ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
@@ -288,7 +284,7 @@ namespace Reports
         {
             // The arithmetic is done in decimal to match the expression above: desde + PageNumber
             // - 1.
-            return "FOLIO: " + ToString(sender, ((decimal)(((decimal)(desde + (decimal)(PageNumber))) - 1)), true);
+            return "FOLIO: " + ToString(sender, desde + PageNumber - 1, true);
         }
 
         /// <summary>
@@ -301,8 +297,7 @@ namespace Reports
             {
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(183)), ((System.Byte)(117)), ((System.Byte)(64))));
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-                System.Drawing.Font newFontParam = new Font("Arial", 8f, FontStyle.Bold);
-                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, newFontParam, Stimulsoft.Report.Components.StiConditionPermissions.All);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f, FontStyle.Bold), Stimulsoft.Report.Components.StiConditionPermissions.All);
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = Stimulsoft.Base.Drawing.StiBorderSides.None;
                 ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
@@ -320,8 +315,7 @@ namespace Reports
             {
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(183)), ((System.Byte)(117)), ((System.Byte)(64))));
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-                System.Drawing.Font newFontParam = new Font("Arial", 8f, FontStyle.Bold);
-                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, newFontParam, Stimulsoft.Report.Components.StiConditionPermissions.All);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f, FontStyle.Bold), Stimulsoft.Report.Components.StiConditionPermissions.All);
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = Stimulsoft.Base.Drawing.StiBorderSides.None;
                 ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
@@ -341,8 +335,7 @@ namespace Reports
             {
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(183)), ((System.Byte)(117)), ((System.Byte)(64))));
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-                System.Drawing.Font newFontParam = new Font("Arial", 8f, FontStyle.Bold);
-                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, newFontParam, Stimulsoft.Report.Components.StiConditionPermissions.All);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f, FontStyle.Bold), Stimulsoft.Report.Components.StiConditionPermissions.All);
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = Stimulsoft.Base.Drawing.StiBorderSides.None;
                 ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
@@ -360,8 +353,7 @@ namespace Reports
             {
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(183)), ((System.Byte)(117)), ((System.Byte)(64))));
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-                System.Drawing.Font newFontParam = new Font("Arial", 8f, FontStyle.Bold);
-                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, newFontParam, Stimulsoft.Report.Components.StiConditionPermissions.All);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f, FontStyle.Bold), Stimulsoft.Report.Components.StiConditionPermissions.All);
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = Stimulsoft.Base.Drawing.StiBorderSides.None;
                 ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
@@ -379,8 +371,7 @@ namespace Reports
             {
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(183)), ((System.Byte)(117)), ((System.Byte)(64))));
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-                System.Drawing.Font newFontParam = new Font("Arial", 8f, FontStyle.Bold);
-                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, newFontParam, Stimulsoft.Report.Components.StiConditionPermissions.All);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f, FontStyle.Bold), Stimulsoft.Report.Components.StiConditionPermissions.All);
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = Stimulsoft.Base.Drawing.StiBorderSides.None;
                 ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
@@ -400,8 +391,7 @@ namespace Reports
             {
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(183)), ((System.Byte)(117)), ((System.Byte)(64))));
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-                System.Drawing.Font newFontParam = new Font("Arial", 8f, FontStyle.Bold);
-                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, newFontParam, Stimulsoft.Report.Components.StiConditionPermissions.All);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f, FontStyle.Bold), Stimulsoft.Report.Components.StiConditionPermissions.All);
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = Stimulsoft.Base.Drawing.StiBorderSides.None;
                 ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;

@@ -115,7 +115,7 @@ namespace Reports
             this.Text29.Parent = this.DataBand1;
             // The summary page is tied back to this report explicitly, just as the detail page is,
             // so its expressions and data sources resolve against the same dictionary.
-            this.Resumen.Report = (Stimulsoft.Report.StiReport)this;
+            this.Resumen.Report = this;
             // The summary page uses its own watermark object rather than sharing the detail
             // page's.
             this.Resumen.Watermark = this.Resumen_Watermark;

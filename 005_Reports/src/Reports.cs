@@ -13,7 +13,7 @@ using Stimulsoft.Report.Painters;
 using Stimulsoft.Report.Dictionary;
 using StiDataType = Stimulsoft.Report.Dictionary.StiDataType;
 
-#endregion using directives
+#endregion Using directives
 
 namespace Reports
 {
@@ -39,8 +39,8 @@ namespace Reports
 			Text68.TextValue = "";
 		}
 	    /// <summary>
-	    /// Each detail band restarts its totals the same way, so nothing carries over from the
-	    /// previous band.
+	    /// The summary data band restarts its totals the same way, so nothing carries over from
+	    /// an earlier run.
 	    /// </summary>
 	    public void DataBand2__BeginRender(object sender, System.EventArgs e)
 	    {
@@ -105,7 +105,7 @@ namespace Reports
 			Text67_Sum2.CalcItem(sp_ConLibro_Diario.Creditos);
 		}
 	    /// <summary>
-	    /// The report-wide totals are filled in only after the last row has rendered.
+	    /// The folios and "page N of M" texts of both pages are filled in once the report has rendered.
 	    /// </summary>
 	    public void ReportWordsToEnd__EndRender(object sender, System.EventArgs e)
 	    {
