@@ -252,12 +252,12 @@ namespace Reports
             Text42_Sum.CalcItem(sp_conResultadoAnualTotalizado.total);
         }
         /// <summary>
-        /// Fills Text89 only once InformeWordsToEnd has finished rendering.
+        /// Fills Text89 only once the whole report has finished rendering.
         /// </summary>
         public void InformeWordsToEnd__EndRender(object sender, EventArgs e)
         {
             Text89.SetText(Text89_GetValue_End);
         }
-        #endregion StiReport Designer generated code.
+        #endregion StiReport Designer generated code - do not modify
     }
 }

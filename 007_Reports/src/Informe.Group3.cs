@@ -50,7 +50,7 @@ namespace Reports
         }
         public string Text59_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return this.Text59.TextFormat.Format(this.CheckExcelValue((object)sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text59_Sum.GetValue(), typeof(decimal), true)));
+            return this.Text59.TextFormat.Format(this.CheckExcelValue(sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text59_Sum.GetValue(), typeof(decimal), true)));
         }
         public void Text60__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -59,7 +59,7 @@ namespace Reports
         }
         public string Text60_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return this.Text60.TextFormat.Format(this.CheckExcelValue((object)sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text60_Sum.GetValue(), typeof(decimal), true)));
+            return this.Text60.TextFormat.Format(this.CheckExcelValue(sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text60_Sum.GetValue(), typeof(decimal), true)));
         }
         public void Text61__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -68,7 +68,7 @@ namespace Reports
         }
         public string Text61_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return this.Text61.TextFormat.Format(this.CheckExcelValue((object)sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text61_Sum.GetValue(), typeof(decimal), true)));
+            return this.Text61.TextFormat.Format(this.CheckExcelValue(sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text61_Sum.GetValue(), typeof(decimal), true)));
         }
         public void Text62__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -81,7 +81,7 @@ namespace Reports
         }
         public string Text63_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return this.Text63.TextFormat.Format(this.CheckExcelValue((object)sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text63_Sum.GetValue(), typeof(decimal), true)));
+            return this.Text63.TextFormat.Format(this.CheckExcelValue(sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text63_Sum.GetValue(), typeof(decimal), true)));
         }
         public void Text64__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -90,7 +90,7 @@ namespace Reports
         }
         public string Text64_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return this.Text64.TextFormat.Format(this.CheckExcelValue((object)sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text64_Sum.GetValue(), typeof(decimal), true)));
+            return this.Text64.TextFormat.Format(this.CheckExcelValue(sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text64_Sum.GetValue(), typeof(decimal), true)));
         }
         public void Text65__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -99,7 +99,7 @@ namespace Reports
         }
         public string Text65_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return this.Text65.TextFormat.Format(this.CheckExcelValue((object)sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text65_Sum.GetValue(), typeof(decimal), true)));
+            return this.Text65.TextFormat.Format(this.CheckExcelValue(sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text65_Sum.GetValue(), typeof(decimal), true)));
         }
         public void Text66__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -108,7 +108,7 @@ namespace Reports
         }
         public string Text66_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return this.Text66.TextFormat.Format(this.CheckExcelValue((object)sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text66_Sum.GetValue(), typeof(decimal), true)));
+            return this.Text66.TextFormat.Format(this.CheckExcelValue(sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text66_Sum.GetValue(), typeof(decimal), true)));
         }
         public void Text67__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -117,7 +117,7 @@ namespace Reports
         }
         public string Text67_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return this.Text67.TextFormat.Format(this.CheckExcelValue((object)sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text67_Sum.GetValue(), typeof(decimal), true)));
+            return this.Text67.TextFormat.Format(this.CheckExcelValue(sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text67_Sum.GetValue(), typeof(decimal), true)));
         }
         public void Text68__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -126,7 +126,7 @@ namespace Reports
         }
         public string Text68_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return this.Text68.TextFormat.Format(this.CheckExcelValue((object)sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text68_Sum.GetValue(), typeof(decimal), true)));
+            return this.Text68.TextFormat.Format(this.CheckExcelValue(sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text68_Sum.GetValue(), typeof(decimal), true)));
         }
         public void Text69__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -135,7 +135,7 @@ namespace Reports
         }
         public string Text69_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return this.Text69.TextFormat.Format(this.CheckExcelValue((object)sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text69_Sum.GetValue(), typeof(decimal), true)));
+            return this.Text69.TextFormat.Format(this.CheckExcelValue(sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text69_Sum.GetValue(), typeof(decimal), true)));
         }
         public void Text70__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -144,7 +144,7 @@ namespace Reports
         }
         public string Text70_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return this.Text70.TextFormat.Format(this.CheckExcelValue((object)sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text70_Sum.GetValue(), typeof(decimal), true)));
+            return this.Text70.TextFormat.Format(this.CheckExcelValue(sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text70_Sum.GetValue(), typeof(decimal), true)));
         }
         public void Text76__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -153,7 +153,7 @@ namespace Reports
         }
         public string Text76_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return this.Text76.TextFormat.Format(this.CheckExcelValue((object)sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text76_Sum.GetValue(), typeof(decimal), true)));
+            return this.Text76.TextFormat.Format(this.CheckExcelValue(sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text76_Sum.GetValue(), typeof(decimal), true)));
         }
         public void Text77__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -162,7 +162,7 @@ namespace Reports
         }
         public string Text77_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return this.Text77.TextFormat.Format(this.CheckExcelValue((object)sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text77_Sum.GetValue(), typeof(decimal), true)));
+            return this.Text77.TextFormat.Format(this.CheckExcelValue(sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text77_Sum.GetValue(), typeof(decimal), true)));
         }
         /// <summary>
         /// Opens a new subclase group: zeroes its thirteen accumulators and blanks their text. They

@@ -175,7 +175,7 @@ namespace Reports
         public Stimulsoft.Report.Components.StiWatermark ResultadoAnual_Watermark;
         public Stimulsoft.Report.Print.StiPrinterSettings Informe_PrinterSettings;
         /// <summary>
-        /// Data source for the business-unit header data.
+        /// Data source for the company header data.
         /// </summary>
         public Informe.sp_Registro_SelDataSource sp_Registro_Sel;
         /// <summary>
@@ -234,7 +234,7 @@ namespace Reports
         public void Text5__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             // NOMBREUNI is printed as passed in by the caller. UNIDAD is not used by any of the
-            // expressions shown here.
+            // text expressions.
             e.Value = this.Text5.TextFormat.Format(this.CheckExcelValue(sender,this.NOMBREUNI));
         }
         public void Text43__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -246,7 +246,7 @@ namespace Reports
         {
             // Only the value 1 prints the note. Zero or any other value yields an empty string, so
             // the header cell stays blank.
-            e.Value = this.ToString(sender,this.IIF(this.monedaAdicional == 1,(object)"Con Moneda Adicional",(object)""), true);
+            e.Value = this.ToString(sender,this.IIF(this.monedaAdicional == 1,"Con Moneda Adicional",""), true);
         }
         public void Text89__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -258,8 +258,8 @@ namespace Reports
         public string Text89_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
             // Runs once pagination is complete, so PageNofM holds the final totals, for example
-            // "Page 3 of 7".
-            return this.ToString((object)sender,this.PageNofM, true);
+            // "Página 3 de 7".
+            return this.ToString(sender,this.PageNofM, true);
         }
         /// <summary>
         /// First grouping level. A new group starts each time naturaleza changes between
@@ -418,8 +418,8 @@ namespace Reports
             e.Value = this.Text36.TextFormat.Format(this.CheckExcelValue(sender,this.sp_conResultadoAnualTotalizado.total));
         }
         /// <summary>
-        /// This sum is scoped to GroupHeaderBand1, which groups by naturaleza, so it covers every
-        /// clase inside that naturaleza rather than a single clase. The other monthly subtotals
+        /// The expression names GroupHeaderBand1, but the sum is reset when each clase starts and
+        /// written when it ends, so it covers a single clase. The other monthly subtotals
         /// through Text57 use the same scope, and all thirteen must stay consistent with each
         /// other.
         /// </summary>
@@ -438,7 +438,7 @@ namespace Reports
             // before formatting, so the cast gets a decimal even when the service returns another
             // numeric type or nothing. The format applied is Text44's own TextFormat, so the
             // subtotal matches the cell's number style.
-            return this.Text44.TextFormat.Format(this.CheckExcelValue((object)sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text44_Sum.GetValue(), typeof(decimal), true)));
+            return this.Text44.TextFormat.Format(this.CheckExcelValue(sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text44_Sum.GetValue(), typeof(decimal), true)));
         }
         public void Text45__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -447,7 +447,7 @@ namespace Reports
         }
         public string Text45_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return this.Text45.TextFormat.Format(this.CheckExcelValue((object)sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text45_Sum.GetValue(), typeof(decimal), true)));
+            return this.Text45.TextFormat.Format(this.CheckExcelValue(sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text45_Sum.GetValue(), typeof(decimal), true)));
         }
         public void Text46__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -456,11 +456,11 @@ namespace Reports
         }
         public string Text46_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return this.Text46.TextFormat.Format(this.CheckExcelValue((object)sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text46_Sum.GetValue(), typeof(decimal), true)));
+            return this.Text46.TextFormat.Format(this.CheckExcelValue(sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text46_Sum.GetValue(), typeof(decimal), true)));
         }
         /// <summary>
-        /// This label takes natdes from the current data row when the footer prints. It names the
-        /// naturaleza whose totals sit beside it.
+        /// This label takes natdes from the current data row when the footer prints. It names that
+        /// row's naturaleza; the totals beside it are those of the clase.
         /// </summary>
         public void Text47__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -473,7 +473,7 @@ namespace Reports
         }
         public string Text48_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return this.Text48.TextFormat.Format(this.CheckExcelValue((object)sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text48_Sum.GetValue(), typeof(decimal), true)));
+            return this.Text48.TextFormat.Format(this.CheckExcelValue(sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text48_Sum.GetValue(), typeof(decimal), true)));
         }
         public void Text49__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -482,7 +482,7 @@ namespace Reports
         }
         public string Text49_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return this.Text49.TextFormat.Format(this.CheckExcelValue((object)sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text49_Sum.GetValue(), typeof(decimal), true)));
+            return this.Text49.TextFormat.Format(this.CheckExcelValue(sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text49_Sum.GetValue(), typeof(decimal), true)));
         }
         public void Text50__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -491,7 +491,7 @@ namespace Reports
         }
         public string Text50_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return this.Text50.TextFormat.Format(this.CheckExcelValue((object)sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text50_Sum.GetValue(), typeof(decimal), true)));
+            return this.Text50.TextFormat.Format(this.CheckExcelValue(sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text50_Sum.GetValue(), typeof(decimal), true)));
         }
         public void Text51__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -500,7 +500,7 @@ namespace Reports
         }
         public string Text51_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return this.Text51.TextFormat.Format(this.CheckExcelValue((object)sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text51_Sum.GetValue(), typeof(decimal), true)));
+            return this.Text51.TextFormat.Format(this.CheckExcelValue(sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text51_Sum.GetValue(), typeof(decimal), true)));
         }
         public void Text52__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -509,7 +509,7 @@ namespace Reports
         }
         public string Text52_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return this.Text52.TextFormat.Format(this.CheckExcelValue((object)sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text52_Sum.GetValue(), typeof(decimal), true)));
+            return this.Text52.TextFormat.Format(this.CheckExcelValue(sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text52_Sum.GetValue(), typeof(decimal), true)));
         }
         public void Text53__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -518,7 +518,7 @@ namespace Reports
         }
         public string Text53_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return this.Text53.TextFormat.Format(this.CheckExcelValue((object)sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text53_Sum.GetValue(), typeof(decimal), true)));
+            return this.Text53.TextFormat.Format(this.CheckExcelValue(sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text53_Sum.GetValue(), typeof(decimal), true)));
         }
         public void Text54__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -527,7 +527,7 @@ namespace Reports
         }
         public string Text54_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return this.Text54.TextFormat.Format(this.CheckExcelValue((object)sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text54_Sum.GetValue(), typeof(decimal), true)));
+            return this.Text54.TextFormat.Format(this.CheckExcelValue(sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text54_Sum.GetValue(), typeof(decimal), true)));
         }
         public void Text55__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -536,7 +536,7 @@ namespace Reports
         }
         public string Text55_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return this.Text55.TextFormat.Format(this.CheckExcelValue((object)sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text55_Sum.GetValue(), typeof(decimal), true)));
+            return this.Text55.TextFormat.Format(this.CheckExcelValue(sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text55_Sum.GetValue(), typeof(decimal), true)));
         }
         public void Text56__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -545,18 +545,18 @@ namespace Reports
         }
         public string Text56_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return this.Text56.TextFormat.Format(this.CheckExcelValue((object)sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text56_Sum.GetValue(), typeof(decimal), true)));
+            return this.Text56.TextFormat.Format(this.CheckExcelValue(sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text56_Sum.GetValue(), typeof(decimal), true)));
         }
         public void Text57__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            // The subtotal for the total column sums the per-row totals within the naturaleza
-            // scope. It does not add up the twelve monthly subtotals shown beside it.
+            // The subtotal for the total column sums the per-row totals within the clase
+            // group. It does not add up the twelve monthly subtotals shown beside it.
             e.Value = "#%#{Sum(GroupHeaderBand1,sp_conResultadoAnualTotalizado.total)}";
             e.StoreToPrinted = true;
         }
         public string Text57_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return this.Text57.TextFormat.Format(this.CheckExcelValue((object)sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text57_Sum.GetValue(), typeof(decimal), true)));
+            return this.Text57.TextFormat.Format(this.CheckExcelValue(sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text57_Sum.GetValue(), typeof(decimal), true)));
         }
         public void Text79__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -578,7 +578,7 @@ namespace Reports
         /// </summary>
         public string Text8_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return this.Text8.TextFormat.Format(this.CheckExcelValue((object)sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text8_Sum.GetValue(), typeof(decimal), true)));
+            return this.Text8.TextFormat.Format(this.CheckExcelValue(sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text8_Sum.GetValue(), typeof(decimal), true)));
         }
         public void Text17__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -587,7 +587,7 @@ namespace Reports
         }
         public string Text17_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return this.Text17.TextFormat.Format(this.CheckExcelValue((object)sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text17_Sum.GetValue(), typeof(decimal), true)));
+            return this.Text17.TextFormat.Format(this.CheckExcelValue(sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text17_Sum.GetValue(), typeof(decimal), true)));
         }
         public void Text18__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -596,7 +596,7 @@ namespace Reports
         }
         public string Text18_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return this.Text18.TextFormat.Format(this.CheckExcelValue((object)sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text18_Sum.GetValue(), typeof(decimal), true)));
+            return this.Text18.TextFormat.Format(this.CheckExcelValue(sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text18_Sum.GetValue(), typeof(decimal), true)));
         }
         public void Text22__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -605,7 +605,7 @@ namespace Reports
         }
         public string Text22_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return this.Text22.TextFormat.Format(this.CheckExcelValue((object)sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text22_Sum.GetValue(), typeof(decimal), true)));
+            return this.Text22.TextFormat.Format(this.CheckExcelValue(sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text22_Sum.GetValue(), typeof(decimal), true)));
         }
         public void Text23__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -614,7 +614,7 @@ namespace Reports
         }
         public string Text23_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return this.Text23.TextFormat.Format(this.CheckExcelValue((object)sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text23_Sum.GetValue(), typeof(decimal), true)));
+            return this.Text23.TextFormat.Format(this.CheckExcelValue(sender,(decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text23_Sum.GetValue(), typeof(decimal), true)));
         }
         public void Text28__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
