@@ -71,7 +71,7 @@ namespace Reports
         {
             // Compares string forms, so the match holds only when numero prints exactly as "0".
             // Rows with numero 0 lose the date, number, type and line cells. Text16 uses the
-            // opposite test, so on those rows only the running balance shows.
+            // opposite test, so its Saldo cell shows only on those rows.
             if (sp_ConLibro_Mayor.numero.ToString().ToLower() == ToString(@"0").ToLower())
             {
                 ((IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Red);

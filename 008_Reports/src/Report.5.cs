@@ -429,4 +429,4 @@ select idUniNeg,descripcion from conUnidadNegocio where activo = 1";
         }
 	}
 }
-#endregion Reports.Report
+#endregion StiReport.Net Designer generated code - do not modify

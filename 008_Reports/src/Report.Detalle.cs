@@ -6,10 +6,8 @@ namespace Reports
     using Stimulsoft.Report.Components;
 
     /// <summary>
-    /// Handlers that the setup wires but the first files left out: the Resumen page's RUT lines,
-    /// column titles, group, totals, time and page count, and the Detalle page's header, letterhead,
-    /// folio, footer and column-title cells.
-    /// Each follows its twin on the Resumen or DetSaldoLinea page.
+    /// Handlers of the Resumen page's RUT lines, column titles, group, totals, time and page count,
+    /// and of the Detalle page's header, letterhead, folio, footer and column-title cells.
     /// </summary>
     public partial class Report : Stimulsoft.Report.StiReport
     {

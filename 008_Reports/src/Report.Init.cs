@@ -134,7 +134,7 @@ namespace Reports
         /// <summary>
         /// Called at the end of InitializeComponent2: finishes the Detalle page, builds the
         /// DetSaldoLinea page, the watermarks, the totals and the data sources, puts each component on
-        /// its band and page and subscribes the handlers that the earlier parts do not.
+        /// its band and page and subscribes the remaining handlers.
         /// </summary>
         public void InitializeComponent3()
         {
@@ -146,8 +146,8 @@ namespace Reports
             ((Stimulsoft.Report.StiBase)(this.FooterBand2)).Name = "FooterBand2";
             this.HorizontalLinePrimitive6 = new Stimulsoft.Report.Components.StiHorizontalLinePrimitive();
             ((Stimulsoft.Report.StiBase)(this.HorizontalLinePrimitive6)).Name = "HorizontalLinePrimitive6";
-            // The files give DataBand2, which holds the TOTAL INFORME line, no data source and no handlers;
-            // its totals are filled by DataFuenteDeDatos1__EndRender.
+            // DataBand2 holds the TOTAL INFORME line. It has no data source and no handlers of its own;
+            // DataFuenteDeDatos1__EndRender fills its totals.
             this.DataBand2 = new Stimulsoft.Report.Components.StiDataBand();
             ((Stimulsoft.Report.StiBase)(this.DataBand2)).Name = "DataBand2";
             this._ = new Stimulsoft.Report.Components.StiText();

@@ -14,11 +14,11 @@ namespace Reports {
 	public partial class Report : Stimulsoft.Report.StiReport {
 		
 		/// <summary>
-		/// Continues building the report's components: the date cells of the page header, the page
+		/// Continues building the report's components: the rest of the page header, the page
 		/// footer, the column-title band, the group header, the detail data band and the group
 		/// footer. It then hands off to InitializeComponent3. Every GetValue, GetTag and
 		/// BeforePrint wiring here names a handler method on this class, so renaming or removing
-		/// one of those methods breaks construction, not just rendering.
+		/// one of those methods breaks the build.
 		/// </summary>
 		public void InitializeComponent2() {
 			((Stimulsoft.Report.Components.StiComponent)(this.Text37)).Interaction = null;
@@ -323,7 +323,7 @@ namespace Reports {
 			((Stimulsoft.Report.Components.StiLinePrimitive)(this.HorizontalLinePrimitive3)).Color = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(193)))), ((int)(((byte)(152)))), ((int)(((byte)(89)))));
 			((Stimulsoft.Report.Components.StiComponent)(this.HorizontalLinePrimitive3)).Guid = "69a19a6ed12742a2be282d6a216710f1";
 			((Stimulsoft.Report.StiBase)(this.HorizontalLinePrimitive3)).Name = "HorizontalLinePrimitive3";
-			// Cap arguments: size 10, style 0, size 10, fill on, black. The same cap is set on
+			// Cap arguments: width 10, style 0, height 10, fill on, black. The same cap is set on
 			// both ends.
 			this.HorizontalLinePrimitive3.EndCap = new Stimulsoft.Base.Drawing.StiCap(10, ((Stimulsoft.Base.Drawing.StiCapStyle)(0)), 10, true, System.Drawing.Color.Black);
 			((Stimulsoft.Report.Components.StiComponent)(this.HorizontalLinePrimitive3)).Interaction = null;
@@ -481,13 +481,13 @@ namespace Reports {
 			this.Text2.Margins = new Stimulsoft.Report.Components.StiMargins(0D, 0D, 0D, 0D);
 			this.Text2.TextBrush = ((Stimulsoft.Base.Drawing.StiBrush)(new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(193)))), ((int)(((byte)(152)))), ((int)(((byte)(89))))))));
 			this.Text2.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
+			// Its span 17.8–20.4 on the second title row matches Text2 above it and the Text16
+			// column below.
 			this.Text28 = new Stimulsoft.Report.Components.StiText();
 			((Stimulsoft.Report.Components.StiComponent)(this.Text28)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(17.8D, 0.4D, 2.6D, 0.4D);
 			((Stimulsoft.Report.Components.StiComponent)(this.Text28)).Guid = "5fd8dbb48a7a44d39a510877f854b0cb";
 			this.Text28.HorAlignment = ((Stimulsoft.Base.Drawing.StiTextHorAlignment)(1));
 			((Stimulsoft.Report.StiBase)(this.Text28)).Name = "Text28";
-			// Its span 17.8–20.4 on the second title row matches Text2 above it and the Text16
-			// column below.
 			this.Text28.Type = ((Stimulsoft.Report.Components.StiSystemTextType)(2));
 			this.Text28.VertAlignment = ((Stimulsoft.Base.Drawing.StiVertAlignment)(1));
 			this.Text28.Border = new Stimulsoft.Base.Drawing.StiBorder(((Stimulsoft.Base.Drawing.StiBorderSides)(15)), System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(193)))), ((int)(((byte)(152)))), ((int)(((byte)(89))))), 1D, ((Stimulsoft.Base.Drawing.StiPenStyle)(0)), false, 4D, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black));
@@ -704,12 +704,12 @@ namespace Reports {
 			((Stimulsoft.Report.Components.StiComponent)(this.FECHA)).BeforePrint += new System.EventHandler(this.FECHA_Conditions);
 			((Stimulsoft.Report.StiBase)(this.FECHA)).Name = "FECHA";
 			((Stimulsoft.Report.Components.StiSimpleText)(this.FECHA)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.FECHA__GetValue);
-			// Detail text in 8-point regular, which sets it apart from the bold group headings and
-			// totals.
 			this.FECHA.Type = ((Stimulsoft.Report.Components.StiSystemTextType)(3));
 			this.FECHA.VertAlignment = ((Stimulsoft.Base.Drawing.StiVertAlignment)(1));
 			this.FECHA.Border = new Stimulsoft.Base.Drawing.StiBorder(((Stimulsoft.Base.Drawing.StiBorderSides)(0)), System.Drawing.Color.Black, 1D, ((Stimulsoft.Base.Drawing.StiPenStyle)(0)), false, 4D, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black));
 			this.FECHA.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent)));
+			// Detail text in 8-point regular, which sets it apart from the bold group headings and
+			// totals.
 			this.FECHA.Font = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Regular);
 			((Stimulsoft.Report.Components.StiComponent)(this.FECHA)).Guid = null;
 			this.FECHA.Indicator = null;

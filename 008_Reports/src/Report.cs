@@ -632,12 +632,12 @@ namespace Reports
             // only this text prints. With a positive desde only Text139 prints.
             if (folio!=1)
             {
-                ((IStiTextBrush)sender).TextBrush = new StiSolidBrush(System.Drawing.Color.FromArgb(((int)(((byte)(255))))  , ((int)(((byte)(183))))  , ((int)(((byte)(117))))  , ((int)(((byte)(64))))  ));
-                ((IStiBrush)sender).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
                 // This style block runs together with Enabled = false in every branch, so the
                 // branch's visible effect is that the component does not render. The Border is
                 // cloned before Side is changed, so the change is not made on the Border instance
                 // the component held before.
+                ((IStiTextBrush)sender).TextBrush = new StiSolidBrush(System.Drawing.Color.FromArgb(((int)(((byte)(255))))  , ((int)(((byte)(183))))  , ((int)(((byte)(117))))  , ((int)(((byte)(64))))  ));
+                ((IStiBrush)sender).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
                 StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8, System.Drawing.FontStyle.Bold), StiConditionPermissions.All);
                 ((IStiBorder)sender).Border = (StiBorder)((IStiBorder)sender).Border.Clone();
                 ((IStiBorder)sender).Border.Side = StiBorderSides.None;
