@@ -1,4 +1,4 @@
-// The start: does the host application's part. Loads a report class from its assembly, sets its
+// Console host: does the host application's part. Loads a report class from its assembly, sets its
 // variables, registers the data, renders, and prints each data source's command and each rendered
 // page as text.
 //   mono Host.exe <report.dll> <data.xml> [NAME=VALUE ...]

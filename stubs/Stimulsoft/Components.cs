@@ -245,7 +245,7 @@ namespace Stimulsoft.Report.Components
         public string TextValue { get; set; } = "";
 
         internal readonly List<StiRenderedText> Waiting = new List<StiRenderedText>();
-        /// <summary>Set by SetText when no copy waits yet: the next copy printed takes this value.</summary>
+        /// <summary>Set by SetText when no copy waits yet: the next copy that waits for its value takes it.</summary>
         internal StiGetValue Pending;
 
         public event StiGetValueEventHandler GetValue;
@@ -258,7 +258,7 @@ namespace Stimulsoft.Report.Components
         }
 
         /// <summary>Fills every printed copy of this text that waits for its value; with none waiting,
-        /// the next copy that prints.</summary>
+        /// the next copy that waits.</summary>
         public void SetText(StiGetValue getValue)
         {
             this.Pending = this.Waiting.Count == 0 ? getValue : null;

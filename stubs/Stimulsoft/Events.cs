@@ -20,7 +20,6 @@ namespace Stimulsoft.Report.Events
     public class StiGetExcelValueEventArgs : System.EventArgs
     {
         public string Value;
-        public bool StoreToPrinted;
     }
 
     public delegate void StiGetExcelValueEventHandler(object sender, StiGetExcelValueEventArgs e);

@@ -29,7 +29,6 @@ namespace Stimulsoft.Report
     public class StiRenderedBand
     {
         public string Name;
-        public StiBand Band;
         public List<StiRenderedText> Texts = new List<StiRenderedText>();
     }
 
@@ -61,7 +60,6 @@ namespace Stimulsoft.Report
         /// <summary>The totals services the report lists; the stand-in does not read it.</summary>
         public object[] AggregateFunctions { get; set; }
 
-        public event EventHandler BeginRender;
         public event EventHandler EndRender;
 
         public static StiReport GetReportFromAssembly(string path)
@@ -177,7 +175,6 @@ namespace Stimulsoft.Report
                 this.registered.TryGetValue(source.Name, out table);
                 source.Connect(table);
             }
-            this.BeginRender?.Invoke(this, EventArgs.Empty);
             foreach (var page in this.Pages)
             {
                 var state = page.SaveState();
@@ -336,7 +333,7 @@ namespace Stimulsoft.Report
             band.InvokeBeforePrint();
             if (band.Enabled)
             {
-                var printed = new StiRenderedBand { Name = band.Name, Band = band };
+                var printed = new StiRenderedBand { Name = band.Name };
                 PrintComponents(band, printed);
                 this.currentPage.Bands.Add(printed);
                 band.InvokeAfterPrint();

@@ -32,7 +32,7 @@ namespace Reports.Tests
         }
 
         [Fact]
-        public void BalancePrintsHeaderAccountsSubtotalsClosingBlockAndPageNofM()
+        public void BalancePrintsHeaderAccountsClosingBlockPageNofMAndDrillDownTag()
         {
             var report = NewReport();
             var text = Rendered.Render(report, "001");

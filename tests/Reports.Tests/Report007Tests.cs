@@ -25,7 +25,7 @@ namespace Reports.Tests
         }
 
         [Fact]
-        public void AnnualResultPrintsHeaderAccountsSubtotalsAndGeneralTotal()
+        public void AnnualResultPrintsHeaderAccountsAndSubtotals()
         {
             var text = Rendered.Render(NewReport(), "007");
             Assert.Contains("PageHeaderBand1: Estado de Cuenta Anual - Pesos | Fecha : | Cuentas : | ", text);
