@@ -5,7 +5,7 @@ namespace Reports
         #region Initialize
         /// <summary>
         /// Builds the pages, bands, texts, totals and data sources that the fields declare, puts each
-        /// on its band and page and subscribes the handlers; InitializeComponent3 then fills the bands,
+        /// on its band and page and subscribes the handlers; InitializeComponent2 then fills the bands,
         /// the page and the data sources and subscribes the band and report events.
         /// </summary>
         private void InitializeComponent()
@@ -527,7 +527,7 @@ namespace Reports
             this.DatosSucursal = new Reports.Report.DatosSucursalDataSource();
             this.sp_ConBalanceGeneral = new Reports.Report.sp_ConBalanceGeneralDataSource();
             #endregion DataSources
-            this.InitializeComponent3();
+            this.InitializeComponent2();
         }
         #endregion Initialize
     }

@@ -19,7 +19,7 @@ namespace Reports
     {
         #region Process Methods
             
-        public void InitializeComponent3()
+        public void InitializeComponent2()
         {
             this.DataBand1.Page = this.Principal;
             this.DataBand1.Parent = this.Principal;

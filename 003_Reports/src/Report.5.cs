@@ -6,7 +6,7 @@ public partial class Report : Stimulsoft.Report.StiReport
 /// Wires the page, parent, event and data dictionary setup for the report. Parents must be assigned
 /// before each band's Components list is rebuilt below.
 /// </summary>
-public void InitializeComponent6()
+public void InitializeComponent2()
 {
 	Text24.Page = PorRut;
 	Text24.Parent = GroupHeaderBand2;

@@ -13,8 +13,8 @@ namespace Reports
         #region Initialize
         /// <summary>
         /// Builds the pages, bands, texts, totals, interactions and data sources that the fields
-        /// declare, gives each its name, page and parent where InitializeComponent6 does not, and
-        /// subscribes the handlers that nothing else subscribes. InitializeComponent6 then fills the
+        /// declare, gives each its name, page and parent where InitializeComponent2 does not, and
+        /// subscribes the handlers that nothing else subscribes. InitializeComponent2 then fills the
         /// bands and pages, wires the band events and sets up the data dictionary.
         /// </summary>
         private void InitializeComponent()
@@ -1234,7 +1234,7 @@ namespace Reports
             this.sp_conAnalisisCtaCte = new Reports.Report.sp_conAnalisisCtaCteDataSource();
             this.sp_Registro_Sel = new Reports.Report.sp_Registro_SelDataSource();
             #endregion DataSources
-            this.InitializeComponent6();
+            this.InitializeComponent2();
         }
         #endregion Initialize
     }

@@ -298,7 +298,7 @@ namespace Reports
         #region Initialize
         /// <summary>
         /// Builds the pages, bands, texts, totals and data sources that the fields declare, puts the
-        /// Detalle page header on its page and subscribes the handlers; InitializeComponent3 then
+        /// Detalle page header on its page and subscribes the handlers; InitializeComponent2 then
         /// places the rest, fills the bands and declares the columns.
         /// </summary>
         private void InitializeComponent()
@@ -709,7 +709,7 @@ namespace Reports
             this.sp_ConLibro_Diario = new Reports.Report.sp_ConLibro_DiarioDataSource();
             this.Logo1 = new Reports.Report.Logo1DataSource();
             #endregion DataSources
-            this.InitializeComponent3();
+            this.InitializeComponent2();
         }
         #endregion Initialize
     }

@@ -14,7 +14,7 @@ namespace Reports
         /// report events and aggregate totals, and declares the data dictionary. Every component
         /// used here must already exist, or these assignments fail with a null reference.
         /// </summary>
-        public void InitializeComponent3()
+        public void InitializeComponent2()
         {
             // Each component gets both Page and Parent. Page is the owning page; Parent is the
             // band that contains it. Bands themselves take the page as their Parent.
