@@ -9,7 +9,7 @@ namespace Reports
 {
     /// <summary>
     /// PorRut (Condicion 3): the same page as 003's PorRut, cell for cell, with 003's handlers of those
-    /// cells and the totals resets and writes of its sums (Report.2.cs feeds them). The currency cells are
+    /// cells and the totals resets and writes of its sums (Report.RenderEvents.cs feeds them). The currency cells are
     /// Text39 and TextMonDet4 here. No 003 file compiles unchanged in 004 (each also names components
     /// of 003's other pages), so they are written here.
     /// </summary>

@@ -1,8 +1,9 @@
 namespace Reports
 {
     /// <summary>
-    /// The third group level that GroupHeaderBand3__Rendering (006) adds up: GroupHeaderBand3 groups
-    /// by subclase inside GroupHeaderBand2, and GroupFooterBand3 prints the subclase subtotals.
+    /// The third group level that GroupHeaderBand3__Rendering (Informe.Group3Rendering.cs) adds up:
+    /// GroupHeaderBand3 groups by subclase inside GroupHeaderBand2, and GroupFooterBand3 prints the
+    /// subclase subtotals.
     /// </summary>
     public partial class Informe : Stimulsoft.Report.StiReport
     {
