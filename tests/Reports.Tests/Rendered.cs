@@ -21,16 +21,16 @@ namespace Reports.Tests
             }
         }
 
-        public static DataSet Data(string number)
+        public static DataSet Data(string name)
         {
             var data = new DataSet();
-            data.ReadXml(Path.Combine(Root, "stubs", "data", number + ".xml"), XmlReadMode.ReadSchema);
+            data.ReadXml(Path.Combine(Root, "stubs", "data", name + ".xml"), XmlReadMode.ReadSchema);
             return data;
         }
 
-        public static string Render(StiReport report, string number)
+        public static string Render(StiReport report, string name)
         {
-            return Render(report, Data(number));
+            return Render(report, Data(name));
         }
 
         public static string Render(StiReport report, DataSet data)

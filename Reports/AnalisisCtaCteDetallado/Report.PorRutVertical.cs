@@ -8,10 +8,10 @@ using Stimulsoft.Report.Events;
 namespace Reports
 {
     /// <summary>
-    /// PorRutVertical (Condicion 1): the same page as 003's PorRutVertical, cell for cell, with 003's
-    /// handlers of those cells and the totals resets, feeding and writes of its sums. The currency cells
-    /// are TextMonTit2 and TextMonDet2 here. No 003 file compiles unchanged in 004 (each also names
-    /// components of 003's other pages), so they are written here.
+    /// PorRutVertical (Condicion 1): the same page as AnalisisCtaCteResumido's PorRutVertical, cell for
+    /// cell, with its handlers of those cells and the totals resets, feeding and writes of its sums. The
+    /// currency cells are TextMonTit2 and TextMonDet2 here. No AnalisisCtaCteResumido file compiles
+    /// unchanged here (each also names components of its other pages), so they are written here.
     /// </summary>
     public partial class Report : Stimulsoft.Report.StiReport
     {

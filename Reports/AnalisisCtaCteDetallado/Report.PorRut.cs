@@ -8,10 +8,11 @@ using Stimulsoft.Report.Events;
 namespace Reports
 {
     /// <summary>
-    /// PorRut (Condicion 3): the same page as 003's PorRut, cell for cell, with 003's handlers of those
-    /// cells and the totals resets and writes of its sums (Report.RenderEvents.cs feeds them). The currency cells are
-    /// Text39 and TextMonDet4 here. No 003 file compiles unchanged in 004 (each also names components
-    /// of 003's other pages), so they are written here.
+    /// PorRut (Condicion 3): the same page as AnalisisCtaCteResumido's PorRut, cell for cell, with its
+    /// handlers of those cells and the totals resets and writes of its sums (Report.RenderEvents.cs
+    /// feeds them). The currency cells are Text39 and TextMonDet4 here. No AnalisisCtaCteResumido file
+    /// compiles unchanged here (each also names components of its other pages), so they are written
+    /// here.
     /// </summary>
     public partial class Report : Stimulsoft.Report.StiReport
     {

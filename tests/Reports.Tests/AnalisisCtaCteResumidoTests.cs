@@ -1,4 +1,4 @@
-extern alias r003;
+extern alias AnalisisCtaCteResumido;
 
 namespace Reports.Tests
 {
@@ -7,11 +7,11 @@ namespace Reports.Tests
     using System.Linq;
     using Xunit;
 
-    public class Report003Tests
+    public class AnalisisCtaCteResumidoTests
     {
-        private static r003::Reports.Report NewReport(int condicion)
+        private static AnalisisCtaCteResumido::Reports.Report NewReport(int condicion)
         {
-            var report = new r003::Reports.Report();
+            var report = new AnalisisCtaCteResumido::Reports.Report();
             report["FECINI"] = "2024-03-01";
             report["FECFIN"] = "2024-03-31";
             report["CTAINI"] = "110501";
@@ -34,7 +34,7 @@ namespace Reports.Tests
             return text.Split('\n').Where(line => line.StartsWith(band + ": ")).ToArray();
         }
 
-        private static string[] Printed(r003::Reports.Report report, string name)
+        private static string[] Printed(AnalisisCtaCteResumido::Reports.Report report, string name)
         {
             return report.RenderedPages.SelectMany(p => p.Bands).SelectMany(b => b.Texts).Where(t => t.Name == name).Select(t => t.Text).ToArray();
         }
@@ -43,7 +43,7 @@ namespace Reports.Tests
         public void Layout0PrintsOnlyItsPageWithHeaderAndOneLinePerDocument()
         {
             var report = NewReport(0);
-            var text = Rendered.Render(report, "003");
+            var text = Rendered.Render(report, "AnalisisCtaCteResumido");
             Assert.Equal(new[] { "Por_Cuenta_Vertical_Resumida" }, report.RenderedPages.Select(p => p.Name));
             Assert.Contains("PageHeaderBand5: Análisis de Cuentas Corrientes | FECHA:01.03.2024  al 31.03.2024    RUT: 1 Hasta 99999999 | CUENTAS: 110501 hasta  210599   U.NEGOCIOS: Todas   Con Moneda Adicional | Comercial Los Aromos Ltda. | RUT: 76.123.456 - 7 |", text);
             Assert.Contains("GroupHeaderBand17: Cuenta: | 210501 | Proveedores Nacionales\n", text);
@@ -55,7 +55,7 @@ namespace Reports.Tests
         public void Layout1PrintsMovementsByCounterpartyWithAccountAndCounterpartyTotals()
         {
             var report = NewReport(1);
-            var text = Rendered.Render(report, "003");
+            var text = Rendered.Render(report, "AnalisisCtaCteResumido");
             Assert.Equal(new[] { "PorRutVertical" }, report.RenderedPages.Select(p => p.Name));
             Assert.Contains("GroupHeaderBand9: RUT: | 22222222-2 | Ferretería Los Pinos\n", text);
             Assert.Contains("DataBand1: 12.03.2024 | 18 | E | Venta según factura 1010 | US$ 950,50 | 1 | 250.000 | 0 | 250.000 | 30 | 1010 | 11.04.2024\n", text);
@@ -70,7 +70,7 @@ namespace Reports.Tests
         public void Layout2PrintsOneLinePerCounterpartyWithAccountAndReportTotals()
         {
             var report = NewReport(2);
-            var text = Rendered.Render(report, "003");
+            var text = Rendered.Render(report, "AnalisisCtaCteResumido");
             Assert.Equal(new[] { "Por_Cuenta_Resumida" }, report.RenderedPages.Select(p => p.Name));
             Assert.Contains("GroupFooterBand4: 320.000 | 300.000 | 620.000 | 11111111-1 | Distribuidora Sur Ltda. | Casa Matriz | 1\n", text);
             Assert.Contains("GroupFooterBand3: Total Cuenta | 650.000 | 950.000 | 300.000 | Total Cuenta\n", text);
@@ -82,7 +82,7 @@ namespace Reports.Tests
         public void Layout3PrintsMovementsByCounterpartyWithTotals()
         {
             var report = NewReport(3);
-            var text = Rendered.Render(report, "003");
+            var text = Rendered.Render(report, "AnalisisCtaCteResumido");
             Assert.Equal(new[] { "PorRut" }, report.RenderedPages.Select(p => p.Name));
             Assert.Contains("Datasp_conAnalisisCtaCte: 08.03.2024 | 16 | E | Compra según factura 7001 | 0 | 800.000 | 33 | 7001 | 07.04.2024 | 1 | -800.000 | Casa Matriz | 1\n", text);
             Assert.Contains("GroupFooterBand2: Total Cuenta | 620.000 | 300.000 | 320.000\n", text);
@@ -94,7 +94,7 @@ namespace Reports.Tests
         [Fact]
         public void TotalsCoverTheirDocumentCounterpartyAccountAndReport()
         {
-            var text = Rendered.Render(NewReport(0), "003");
+            var text = Rendered.Render(NewReport(0), "AnalisisCtaCteResumido");
             Assert.Contains("GroupFooterBand20: 300.000 | 200.000 | 500.000 | Distribuidora Sur Ltda. | 1 | 30 | 1001 | 04.04.2024 | 11111111-1 | Casa Matriz\n", text);
             Assert.Contains("GroupFooterBand18: Total RUT | 620.000 | 300.000 | 320.000\n", text);
             Assert.Contains("GroupFooterBand17: 650.000 | 950.000 | Total Cuenta | 300.000\n", text);
@@ -105,10 +105,10 @@ namespace Reports.Tests
         public void RunningBalanceStartsAgainForEachDocument()
         {
             var vertical = NewReport(1);
-            Rendered.Render(vertical, "003");
+            Rendered.Render(vertical, "AnalisisCtaCteResumido");
             Assert.Equal(new[] { "120.000", "500.000", "200.000", "250.000", "-40.000", "-800.000", "-300.000", "-150.000", "0" }, Printed(vertical, "Text171"));
             var porRut = NewReport(3);
-            Rendered.Render(porRut, "003");
+            Rendered.Render(porRut, "AnalisisCtaCteResumido");
             Assert.Equal(new[] { "120.000", "500.000", "200.000", "250.000", "-40.000", "-800.000", "-300.000", "-150.000", "0" }, Printed(porRut, "Text21"));
         }
 
@@ -118,7 +118,7 @@ namespace Reports.Tests
             var report = NewReport(0);
             var seen = new List<string>();
             report.GroupHeaderBand20.BeforePrint += (sender, e) => seen.Add(report.sp_conAnalisisCtaCte.num_docto + ": " + report.GroupFooterBand20.Condition);
-            var text = Rendered.Render(report, "003");
+            var text = Rendered.Render(report, "AnalisisCtaCteResumido");
             const string opening = "{sp_conAnalisisCtaCte.glosa_linea} = \"APERTURA CUENTA\"";
             const string afterEnd = "{ctacte1} != {ctacte2} and {conAnalisisCtaCteTotDocDec.sp_conAnalisisCtaCte.glosa_linea} != \"APERTURA CUENTA\"";
             Assert.Contains("1001: " + opening, seen);
@@ -132,7 +132,7 @@ namespace Reports.Tests
         public void SqlCommandsCarryTheFiltersAsParametersAndQuotedLiterals()
         {
             var report = NewReport(0);
-            Rendered.Render(report, "003");
+            Rendered.Render(report, "AnalisisCtaCteResumido");
             Assert.Equal("execute sp_conAnalisisCtaCte @fecini, @fecfin, @ctacteini, @ctactefin, @ctaini, @ctafin,N'False',N'0',N'0', @betaCtaCte, @monedaAdicional = N'1'", report.sp_conAnalisisCtaCte.SqlCommand);
             Assert.Equal(new DateTime(2024, 3, 1), report.sp_conAnalisisCtaCte.Parameters["@fecini"].ParameterValue);
             Assert.Equal(new DateTime(2024, 3, 31), report.sp_conAnalisisCtaCte.Parameters["@fecfin"].ParameterValue);
@@ -147,7 +147,7 @@ namespace Reports.Tests
         {
             var report = NewReport(0);
             report.RutEmpresa = "76'1";
-            Rendered.Render(report, "003");
+            Rendered.Render(report, "AnalisisCtaCteResumido");
             Assert.Equal("execute sp_Registro_Sel N'76''1'", report.sp_Registro_Sel.SqlCommand);
         }
     }

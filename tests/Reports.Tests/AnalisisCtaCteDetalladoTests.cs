@@ -1,4 +1,4 @@
-extern alias r004;
+extern alias AnalisisCtaCteDetallado;
 
 namespace Reports.Tests
 {
@@ -6,11 +6,11 @@ namespace Reports.Tests
     using System.Linq;
     using Xunit;
 
-    public class Report004Tests
+    public class AnalisisCtaCteDetalladoTests
     {
-        private static r004::Reports.Report NewReport(int condicion, int monedaAdicional = 1)
+        private static AnalisisCtaCteDetallado::Reports.Report NewReport(int condicion, int monedaAdicional = 1)
         {
-            var report = new r004::Reports.Report();
+            var report = new AnalisisCtaCteDetallado::Reports.Report();
             report["FECINI"] = "2024-03-01";
             report["FECFIN"] = "2024-03-31";
             report["CTAINI"] = "110501";
@@ -32,7 +32,7 @@ namespace Reports.Tests
             return text.Split('\n').Where(line => line.StartsWith(band + ": ")).ToArray();
         }
 
-        private static string[] Printed(r004::Reports.Report report, string name)
+        private static string[] Printed(AnalisisCtaCteDetallado::Reports.Report report, string name)
         {
             return report.RenderedPages.SelectMany(p => p.Bands).SelectMany(b => b.Texts).Where(t => t.Name == name).Select(t => t.Text).ToArray();
         }
@@ -41,7 +41,7 @@ namespace Reports.Tests
         public void Layout0PrintsEveryMovementByAccountWithCounterpartyAccountAndReportTotals()
         {
             var report = NewReport(0);
-            var text = Rendered.Render(report, "004");
+            var text = Rendered.Render(report, "AnalisisCtaCteDetallado");
             Assert.Equal(new[] { "PorCuentaVertical" }, report.RenderedPages.Select(p => p.Name));
             Assert.Contains("PageHeaderBand4: Calle Los Olmos 456 - Ñuñoa - Santiago | Distribución de materiales de construcción | Teléfono:22 987 6543 | Análisis de Cuentas Corrientes | FECHA:01.03.2024  al 31.03.2024    RUT: 1 Hasta 99999999 | CUENTAS: 110501 hasta  210501   U.NEGOCIOS: Todas   Con Moneda Adicional | RUT: 77.888.999 - K | Distribuidora Los Maitenes Ltda.\n", text);
             Assert.Contains("GroupHeaderBand13: Cuenta: | 110501 | Clientes Nacionales\nGroupHeaderBand14: RUT: | 12345678-5 | Comercial Río Claro Ltda.\n", text);
@@ -58,7 +58,7 @@ namespace Reports.Tests
         public void Layout1PrintsEveryMovementByCounterpartyWithAccountCounterpartyAndReportTotals()
         {
             var report = NewReport(1);
-            var text = Rendered.Render(report, "004");
+            var text = Rendered.Render(report, "AnalisisCtaCteDetallado");
             Assert.Equal(new[] { "PorRutVertical" }, report.RenderedPages.Select(p => p.Name));
             Assert.Contains("GroupHeaderBand9: RUT: | 23456789-6 | Librería El Faro\n", text);
             Assert.Contains("DataBand1: 11.03.2024 | 17 | E | Venta factura 1033 | US$ 948,75 | 1 | 310.000 | 0 | 310.000 | 30 | 1033 | 10.04.2024\n", text);
@@ -72,7 +72,7 @@ namespace Reports.Tests
         public void Layout2PrintsEveryMovementByAccountWithCounterpartyAccountAndReportTotals()
         {
             var report = NewReport(2);
-            var text = Rendered.Render(report, "004");
+            var text = Rendered.Render(report, "AnalisisCtaCteDetallado");
             Assert.Equal(new[] { "Por_Cuenta" }, report.RenderedPages.Select(p => p.Name));
             Assert.Contains("PageHeaderBand2: Análisis de Cuentas Corrientes | FECHA:01.03.2024  al 31.03.2024    RUT: 1 Hasta 99999999 | CUENTAS: 110501 hasta  210501   U.NEGOCIOS: Todas   Con Moneda Adicional | Distribuidora Los Maitenes Ltda. | RUT: 77.888.999 - K |", text);
             Assert.Contains("GroupHeaderBand4: RUT: | 34567890-1 | Aserradero Las Lomas SpA\n", text);
@@ -88,7 +88,7 @@ namespace Reports.Tests
         public void Layout3PrintsEveryMovementByCounterpartyWithAccountCounterpartyAndReportTotals()
         {
             var report = NewReport(3);
-            var text = Rendered.Render(report, "004");
+            var text = Rendered.Render(report, "AnalisisCtaCteDetallado");
             Assert.Equal(new[] { "PorRut" }, report.RenderedPages.Select(p => p.Name));
             Assert.Contains("HeaderBand1: Número | Fecha\r\n | T | Debe | Glosa | Haber | #\r\n | Venc.\r\n | Número\r\n | Doc\r\n | Saldo | Unidad de Negocio | Cod. Uni. | Mon.\n", text);
             Assert.Contains("Datasp_conAnalisisCtaCte: 11.03.2024 | 17 | E | Venta factura 1033 | 310.000 | 0 | 30 | 1033 | 10.04.2024 | 1 | 310.000 | Sucursal Costa | 2 | US$ 948,75\n", text);
@@ -102,7 +102,7 @@ namespace Reports.Tests
         public void SqlCommandsCarryTheRangesAndTheCompany()
         {
             var report = NewReport(0);
-            Rendered.Render(report, "004");
+            Rendered.Render(report, "AnalisisCtaCteDetallado");
             Assert.Equal("execute sp_conAnalisisCtaCte @fecini, @fecfin, @ctacteini, @ctactefin, @ctaini, @ctafin,N'False',N'0',N'0', @betaCtaCte, @monedaAdicional = N'1'", report.sp_conAnalisisCtaCte.SqlCommand);
             Assert.Equal(new DateTime(2024, 3, 1), report.sp_conAnalisisCtaCte.Parameters["@fecini"].ParameterValue);
             Assert.Equal(new DateTime(2024, 3, 31), report.sp_conAnalisisCtaCte.Parameters["@fecfin"].ParameterValue);
@@ -114,10 +114,10 @@ namespace Reports.Tests
         [Fact]
         public void ByAccountPagesRestartTheRunningBalanceWithEachDocumentAndHideTheEmptyDueDate()
         {
-            var vertical = Rendered.Render(NewReport(0), "004");
+            var vertical = Rendered.Render(NewReport(0), "AnalisisCtaCteDetallado");
             Assert.Contains("DataBand3: 01.03.2024 | 1 | T | APERTURA CUENTA | 1 | 80.000 | 0 | 30 | 880 | 80.000 | Casa Matriz\n", vertical);
             Assert.Contains("DataBand3: 06.03.2024 | 14 | E | Venta factura 1020 | 1 | 450.000 | 0 | 30 | 1020 | 05.04.2024 | 450.000 | Casa Matriz\n", vertical);
-            var wide = Rendered.Render(NewReport(2), "004");
+            var wide = Rendered.Render(NewReport(2), "AnalisisCtaCteDetallado");
             Assert.Contains("DataBand2: 01.03.2024 | 1 | T | APERTURA CUENTA | 80.000 | 0 | 30 | 880 | 1 | 80.000 | Casa Matriz\n", wide);
             Assert.Contains("DataBand2: 06.03.2024 | 14 | E | Venta factura 1020 | 450.000 | 0 | 30 | 1020 | 05.04.2024 | 1 | 450.000 | Casa Matriz\n", wide);
         }
@@ -130,10 +130,10 @@ namespace Reports.Tests
         public void EachPagesCurrencyCellShowsTheRateOnlyWithTheExtraCurrency(int condicion, string cell)
         {
             var with = NewReport(condicion);
-            Rendered.Render(with, "004");
+            Rendered.Render(with, "AnalisisCtaCteDetallado");
             Assert.Equal(new[] { "US$ 948,75" }, Printed(with, cell).Where(t => t != "").ToArray());
             var without = NewReport(condicion, 0);
-            Rendered.Render(without, "004");
+            Rendered.Render(without, "AnalisisCtaCteDetallado");
             Assert.All(Printed(without, cell), t => Assert.Equal("", t));
             Assert.Equal(9, Printed(without, cell).Length);
         }

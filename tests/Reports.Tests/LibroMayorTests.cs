@@ -1,4 +1,4 @@
-extern alias r008;
+extern alias LibroMayor;
 
 namespace Reports.Tests
 {
@@ -6,11 +6,11 @@ namespace Reports.Tests
     using System.Linq;
     using Xunit;
 
-    public class Report008Tests
+    public class LibroMayorTests
     {
-        private static r008::Reports.Report NewReport(int resumido, int clasificacion = 3, int membrete = 1, int folio = 1, int desde = 0, int monedaAdicional = 1, int espaciosDecimales = 2)
+        private static LibroMayor::Reports.Report NewReport(int resumido, int clasificacion = 3, int membrete = 1, int folio = 1, int desde = 0, int monedaAdicional = 1, int espaciosDecimales = 2)
         {
-            var report = new r008::Reports.Report();
+            var report = new LibroMayor::Reports.Report();
             report["FECINI"] = "2024-03-01";
             report["FECFIN"] = "2024-03-31";
             report["RutEmpresa"] = "76111222";
@@ -31,7 +31,7 @@ namespace Reports.Tests
         public void SummaryPagePrintsOneLabelledLinePerAccountAndTheDetailHeaderItsTitleAndDates()
         {
             var report = NewReport(0);
-            var text = Rendered.Render(report, "008");
+            var text = Rendered.Render(report, "LibroMayor");
             Assert.Equal(new[] { "Resumen", "Detalle" }, report.RenderedPages.Select(p => p.Name));
             Assert.Contains("HeaderBand2: CUENTA\r\n\r\n | DEBITOS | CREDITOS | SALDO\n", text);
             Assert.Contains("GroupHeaderBand2: TOTAL CUENTA | 1101001 | CAJA | 830.000,00 | 120.000,00 | 710.000,00\n", text);
@@ -45,7 +45,7 @@ namespace Reports.Tests
         public void DetailedLedgerPrintsAccountsVouchersAndTotalsWithMovementsOnlyFromNumeroAboveZero()
         {
             var report = NewReport(1);
-            var text = Rendered.Render(report, "008");
+            var text = Rendered.Render(report, "LibroMayor");
             Assert.Equal(new[] { "Detalle" }, report.RenderedPages.Select(p => p.Name));
             Assert.Contains("GroupHeaderBand1: CAJA | 1101001\n", text);
             // The opening row (numero 0) keeps only its glosa, amounts and balance.
@@ -62,7 +62,7 @@ namespace Reports.Tests
         public void RunningBalanceLedgerRestartsPerAccountAndSignsItsTotals()
         {
             var report = NewReport(2);
-            var text = Rendered.Render(report, "008");
+            var text = Rendered.Render(report, "LibroMayor");
             Assert.Equal(new[] { "Detalle", "DetSaldoLinea" }, report.RenderedPages.Select(p => p.Name));
             Assert.Contains("DataFuenteDeDatos2: 28/03/2024 | Traspaso desde banco | 22 | 0,00 | 80.000,00 | T | 1 | 710.000,00\n", text);
             Assert.Contains("DataFuenteDeDatos2: SALDO ANTERIOR | 300.000,00 | 0,00 | -300.000,00\n", text);
@@ -75,7 +75,7 @@ namespace Reports.Tests
         public void AmountsKeepTheDecimalsThatEspaciosDecimalesAsksFor()
         {
             var report = NewReport(2, espaciosDecimales: 0);
-            var text = Rendered.Render(report, "008");
+            var text = Rendered.Render(report, "LibroMayor");
             Assert.Contains("DataFuenteDeDatos1: 12/03/2024 | Pago proveedor factura 884 | 18 | 120.000 | 0 | E | 2\n", text);
             Assert.Contains("DataFuenteDeDatos2: 15/03/2024 | Factura compra 912 | 19 | 450.000 | 0 | T | 2 | -630.000\n", text);
             Assert.Contains("FooterBand3: TOTAL INFORME | 4.150.000 | 2.450.000 | 1.700.000\n", text);
@@ -85,14 +85,14 @@ namespace Reports.Tests
         public void HeaderTitleCurrencyNoticeAndPageCountFollowTheVariables()
         {
             var tax = NewReport(0, clasificacion: 3, monedaAdicional: 1);
-            Rendered.Render(tax, "008");
+            Rendered.Render(tax, "LibroMayor");
             Assert.Equal("LIBRO MAYOR TRIBUTARIO", Printed(tax, "Text27").Single());
             Assert.Equal("Con Moneda Adicional", Printed(tax, "TextMonedaAdicional1").Single());
             Assert.Contains("US$ 950,50", Printed(tax, "TextMonedaColDet1"));
             Assert.Equal(new[] { "Página 1 de 2" }, Printed(tax, "Text51"));
             Assert.Equal(new[] { "Página 2 de 2" }, Printed(tax, "Text26"));
             var ifrs = NewReport(2, clasificacion: 1, monedaAdicional: 0);
-            Rendered.Render(ifrs, "008");
+            Rendered.Render(ifrs, "LibroMayor");
             Assert.Equal("LIBRO MAYOR IFRS", Printed(ifrs, "Text62").Single());
             Assert.Equal("", Printed(ifrs, "TextMonedaAdicional3").Single());
             Assert.All(Printed(ifrs, "TextMonedaColDet1"), value => Assert.Equal("", value));
@@ -102,7 +102,7 @@ namespace Reports.Tests
         public void SqlCommandsCarryTheVariablesAndTheParameters()
         {
             var report = NewReport(0);
-            Rendered.Render(report, "008");
+            Rendered.Render(report, "LibroMayor");
             Assert.Equal("execute sp_Registro_Sel 76111222", report.sp_Registro_Sel.SqlCommand);
             Assert.Equal("execute sp_ConLibro_Mayor @fechai,@fechaf,1101001,2101001,0,0,3,@idUniNeg,1", report.sp_ConLibro_Mayor.SqlCommand);
             Assert.Equal(new DateTime(2024, 3, 1), report.sp_ConLibro_Mayor.Parameters["@fechai"].ParameterValue);
@@ -115,15 +115,15 @@ namespace Reports.Tests
         public void FolioIsPlainWithoutDesdeOffsetWithItAndAbsentUnlessFolioIsOne()
         {
             var plain = NewReport(0);
-            Rendered.Render(plain, "008");
+            Rendered.Render(plain, "LibroMayor");
             Assert.Equal(new[] { "FOLIO: 2" }, Folios(plain, "Text133", "Text134"));
             Assert.Equal(new[] { "FOLIO: 1" }, Folios(plain, "Text138", "Text139"));
             var offset = NewReport(2, desde: 101);
-            Rendered.Render(offset, "008");
+            Rendered.Render(offset, "LibroMayor");
             Assert.Equal(new[] { "FOLIO: 101" }, Folios(offset, "Text133", "Text134"));
             Assert.Equal(new[] { "FOLIO: 102" }, Folios(offset, "Text135", "Text136"));
             var none = NewReport(2, folio: 0, desde: 101);
-            Rendered.Render(none, "008");
+            Rendered.Render(none, "LibroMayor");
             Assert.Empty(Folios(none, "Text133", "Text134", "Text135", "Text136"));
         }
 
@@ -131,21 +131,21 @@ namespace Reports.Tests
         public void LetterheadPrintsOnlyWhenMembreteIsOne()
         {
             var with = NewReport(1, membrete: 1);
-            Rendered.Render(with, "008");
+            Rendered.Render(with, "LibroMayor");
             Assert.Equal("Comercial Rio Claro SpA", Printed(with, "Text19").Single());
             Assert.Equal("RUT: 76.111.222 - 3", Printed(with, "Text119").Single());
             Assert.Equal("RUT REP.: 12.345.678 - 5", Printed(with, "Text118").Single());
             var without = NewReport(0, membrete: 0);
-            Rendered.Render(without, "008");
+            Rendered.Render(without, "LibroMayor");
             Assert.Empty(new[] { "Text19", "Text22", "Text61", "Text117", "Text118", "Text119", "Text333", "Text33" }.SelectMany(name => Printed(without, name)));
         }
 
-        private static string[] Folios(r008::Reports.Report report, params string[] names)
+        private static string[] Folios(LibroMayor::Reports.Report report, params string[] names)
         {
             return names.SelectMany(name => Printed(report, name)).ToArray();
         }
 
-        private static string[] Printed(r008::Reports.Report report, string name)
+        private static string[] Printed(LibroMayor::Reports.Report report, string name)
         {
             return report.RenderedPages.SelectMany(p => p.Bands).SelectMany(b => b.Texts).Where(t => t.Name == name).Select(t => t.Text).ToArray();
         }

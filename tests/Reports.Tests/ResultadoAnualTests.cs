@@ -1,4 +1,4 @@
-extern alias r007;
+extern alias ResultadoAnual;
 
 namespace Reports.Tests
 {
@@ -6,11 +6,11 @@ namespace Reports.Tests
     using System.Linq;
     using Xunit;
 
-    public class Report007Tests
+    public class ResultadoAnualTests
     {
-        private static r007::Reports.Informe NewReport()
+        private static ResultadoAnual::Reports.Informe NewReport()
         {
-            var report = new r007::Reports.Informe();
+            var report = new ResultadoAnual::Reports.Informe();
             report["FECINI"] = "2024-01-01";
             report["FECFIN"] = "2024-12-31";
             report["CTAINI"] = "4101001";
@@ -27,7 +27,7 @@ namespace Reports.Tests
         [Fact]
         public void AnnualResultPrintsHeaderAccountsAndSubtotals()
         {
-            var text = Rendered.Render(NewReport(), "007");
+            var text = Rendered.Render(NewReport(), "ResultadoAnual");
             Assert.Contains("PageHeaderBand1: Estado de Cuenta Anual - Pesos | Fecha : | Cuentas : | ", text);
             Assert.Contains(" | 4101001 AL 5202001 | Unidad Negocio : | Distribuidora Río Claro | ", text);
             Assert.Contains(" | Casa Matriz | ", text);
@@ -47,7 +47,7 @@ namespace Reports.Tests
         public void SqlCommandsCarryTheCompanyAndTheParameters()
         {
             var report = NewReport();
-            Rendered.Render(report, "007");
+            Rendered.Render(report, "ResultadoAnual");
             Assert.Equal("execute sp_Registro_Sel '76123456'", report.sp_Registro_Sel.SqlCommand);
             Assert.Equal("execute sp_conResultadoAnualTotalizado @fecini, @fecfin, @unineg, @ctaini, @ctafin, @factor, 1", report.sp_conResultadoAnualTotalizado.SqlCommand);
             var parameters = report.sp_conResultadoAnualTotalizado.Parameters;
@@ -62,7 +62,7 @@ namespace Reports.Tests
         [Fact]
         public void EachSubclaseSubtotalCoversOnlyItsSubclase()
         {
-            var text = Rendered.Render(NewReport(), "007");
+            var text = Rendered.Render(NewReport(), "ResultadoAnual");
             Assert.Contains("GroupFooterBand3: 15.000,00 | 15.500,00 | 16.000,00 | TOTAL 4102 | 16.500,00 | 17.000,00 | 17.500,00 | 18.000,00 | 18.500,00 | 19.000,00 | 19.500,00 | 20.000,00 | 20.500,00 | 213.000,00\n", text);
             Assert.Contains("GroupFooterBand3: 38.000,00 | 38.250,00 | 38.500,00 | TOTAL 5201 | 38.750,00 | 39.000,00 | 39.250,00 | 39.500,00 | 39.750,00 | 40.000,00 | 40.250,00 | 40.500,00 | 40.750,00 | 472.500,00\n", text);
             Assert.Contains("GroupFooterBand3: 2.500,00 | 2.650,00 | 2.800,00 | TOTAL 5202 | 2.950,00 | 3.100,00 | 3.250,00 | 3.400,00 | 3.550,00 | 3.700,00 | 3.850,00 | 4.000,00 | 4.150,00 | 39.900,00\n", text);
@@ -71,7 +71,7 @@ namespace Reports.Tests
         [Fact]
         public void EachClaseSubtotalCoversOnlyItsClase()
         {
-            var text = Rendered.Render(NewReport(), "007");
+            var text = Rendered.Render(NewReport(), "ResultadoAnual");
             Assert.Contains("GroupFooterBand2: 1.200,00 | 1.300,00 | 1.400,00 | TOTAL INGRESOS | 1.500,00 | 1.600,00 | 1.700,00 | 1.800,00 | 1.900,00 | 2.000,00 | 2.100,00 | 2.200,00 | 2.300,00 | 21.000,00\n", text);
             Assert.Contains("GroupFooterBand2: 40.500,00 | 40.900,00 | 41.300,00 | TOTAL GASTOS | 41.700,00 | 42.100,00 | 42.500,00 | 42.900,00 | 43.300,00 | 43.700,00 | 44.100,00 | 44.500,00 | 44.900,00 | 512.400,00\n", text);
         }
@@ -79,7 +79,7 @@ namespace Reports.Tests
         [Fact]
         public void GeneralTotalCoversAllRows()
         {
-            var text = Rendered.Render(NewReport(), "007");
+            var text = Rendered.Render(NewReport(), "ResultadoAnual");
             Assert.Contains("ReportSummaryBand1: TOTAL GENERAL | 256.700,00 | 267.700,00 | 278.700,00 | 289.700,00 | 300.700,00 | 311.700,00 | 322.700,00 | 333.700,00 | 344.700,00 | 355.700,00 | 366.700,00 | 377.700,00 | 3.806.400,00\n", text);
         }
     }

@@ -6,7 +6,7 @@ namespace Reports
         /// <summary>
         /// Builds the pages, bands, texts, totals, interactions and data sources that the fields
         /// declare, puts each on its band and page and subscribes the handlers. The data source classes
-        /// and their SQL builders are 003's (Report.DataSources.cs, linked).
+        /// and their SQL builders are AnalisisCtaCteResumido's (Report.DataSources.cs, linked).
         /// </summary>
         private void InitializeComponent()
         {
