@@ -422,7 +422,7 @@ namespace Reports
         {   
             // The command text mixes two styles: dates, account ranges and betaCtaCte go as named
             // parameters filled in below, while SoloSaldo, UNINEGINI, clasificacion and
-            // monedaAdicional are spliced in as quoted literals. Those four are therefore
+            // monedaAdicional are spliced in as quoted literals. The first three are therefore
             // positional and must stay in the order the procedure declares them, except
             // monedaAdicional, which is passed by name.
             this.sp_conAnalisisCtaCte.SqlCommand = "execute sp_conAnalisisCtaCte @fecini, @fecfin, @ctacteini, @ctactefin, @ctaini, @ctafin," + QuoteSqlValue(ToString(this.SoloSaldo)) + "," + QuoteSqlValue(ToString(this.UNINEGINI)) + "," + QuoteSqlValue(ToString(this.clasificacion)) + ", @betaCtaCte, @monedaAdicional = " + QuoteSqlValue(ToString(this.monedaAdicional));

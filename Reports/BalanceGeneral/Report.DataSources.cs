@@ -349,7 +349,7 @@ namespace Reports
             }
             
             /// <summary>
-            /// Names shown on the nature and subclass group headings, kept beside the numeric codes
+            /// Names shown on the nature and subclass total lines, kept beside the numeric codes
             /// they label.
             /// </summary>
             public virtual System.String NombreNaturaleza

@@ -1,4 +1,4 @@
-#region StiReport.Net Designer generated code - do not modify
+#region StiReport Designer generated code - do not modify
 #region Using directives
 
 using System;
@@ -429,4 +429,4 @@ select idUniNeg,descripcion from conUnidadNegocio where activo = 1";
         }
 	}
 }
-#endregion StiReport.Net Designer generated code - do not modify
+#endregion StiReport Designer generated code - do not modify
